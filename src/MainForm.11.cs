@@ -229,18 +229,5 @@ namespace MultiCleaner
 		public static Color AproposLabel3F = Color.Empty;
 
 		public static Color AproposLabel4F = Color.Empty;
-
-		/// <summary>
-		/// Bit values for the shell's SHEmptyRecycleBin call. Each is a distinct power of two, so
-		/// they can be OR-ed together: 1 | 2 | 4 = 7 asks for no confirmation, no progress window
-		/// and no sound. The underlying uint matches the unsigned flags parameter of that call. Any
-		/// new member must be an unused power of two, or combined values become ambiguous.
-		/// </summary>
-		private enum RecycleFlags : uint
-		{
-			SHERB_NOCONFIRMATION = 1u,
-			SHERB_NOPROGRESSUI = 2u,
-			SHERB_NOSOUND = 4u
-		}
 	}
 }

@@ -74,13 +74,13 @@ namespace MultiCleaner
 			TabControl1TabPageAproposPictureBox.Location = new Point(292+(formwidth-680)/2,64+(formheight-510)/2);
 			TabControl1TabPageAproposLabel1.Location = new Point(214+(formwidth-680)/2,168+(formheight-510)/2);
 			TabControl1TabPageAproposBoutonAide.Location = new Point(358+(formwidth-680)/2,168+(formheight-510)/2);
-			// The label position depends on the text length of each language. SelectedItem must
-			// not be null here, or ToString throws.
-			if(TabControl1TabPageOptionsGénéralComboBoxLangue.SelectedItem.ToString() == "English")
+			// The label position depends on the text length of each language. No language is
+			// selected yet when autoscaling resizes the form inside InitializeComponent.
+			if((string)TabControl1TabPageOptionsGénéralComboBoxLangue.SelectedItem == "English")
 			{
 				TabControl1TabPageAproposLabel2.Location = new Point(230+(formwidth-680)/2,216+(formheight-510)/2);
 			}
-			if(TabControl1TabPageOptionsGénéralComboBoxLangue.SelectedItem.ToString() == "Français")
+			if((string)TabControl1TabPageOptionsGénéralComboBoxLangue.SelectedItem == "Français")
 			{
 				TabControl1TabPageAproposLabel2.Location = new Point(214+(formwidth-680)/2,216+(formheight-510)/2);
 			}
@@ -185,11 +185,11 @@ namespace MultiCleaner
 			TabControl1TabPageAproposPictureBox.Location = new Point(304+(formwidth-680)/2,56+(formheight-510)/2);
 			TabControl1TabPageAproposLabel1.Location = new Point(226+(formwidth-680)/2,160+(formheight-510)/2);
 			TabControl1TabPageAproposBoutonAide.Location = new Point(370+(formwidth-680)/2,160+(formheight-510)/2);
-			if(TabControl1TabPageOptionsGénéralComboBoxLangue.SelectedItem.ToString() == "English")
+			if((string)TabControl1TabPageOptionsGénéralComboBoxLangue.SelectedItem == "English")
 			{
 				TabControl1TabPageAproposLabel2.Location = new Point(242+(formwidth-680)/2,208+(formheight-510)/2);
 			}
-			if(TabControl1TabPageOptionsGénéralComboBoxLangue.SelectedItem.ToString() == "Français")
+			if((string)TabControl1TabPageOptionsGénéralComboBoxLangue.SelectedItem == "Français")
 			{
 				TabControl1TabPageAproposLabel2.Location = new Point(226+(formwidth-680)/2,208+(formheight-510)/2);
 			}
@@ -520,7 +520,14 @@ namespace MultiCleaner
 			string speeddestroyertopstring = ""+speeddestroyertop;
 			myIni.Write(mcini,"Speed Destroyer","Y",speeddestroyertopstring);
 		}
-		Application.Exit();
+		// The tray icon is taken down while the display is still open. FormClosing calls this
+		// handler too: the window is already closing, and on Mono Application.Exit() would
+		// raise FormClosing again without end.
+		NotifyIcon1.Visible = false;
+		if(!(e is FormClosingEventArgs))
+		{
+			Application.Exit();
+		}
 	}
 	public void TabControl1TabPageGlobalComboBoxDropDown(object sender, EventArgs e)
 	{

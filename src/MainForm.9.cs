@@ -69,7 +69,7 @@ namespace MultiCleaner
 			BoutonAproposB = System.Drawing.Color.FromName(IniFile.GetValue(SkinFilePath, "Skin", "BoutonApropos.BackColor"));
 			BoutonAproposF = System.Drawing.Color.FromName(IniFile.GetValue(SkinFilePath, "Skin", "BoutonApropos.ForeColor"));
 			GlobalBoutonArreterB = System.Drawing.Color.FromName(IniFile.GetValue(SkinFilePath, "Skin", "GlobalBoutonArreter.BackColor"));
-			GlobalBoutonArreterF = System.Drawing.Color.FromName(IniFile.GetValue(SkinFilePath, "Skin", "GlolalBoutonArreter.ForeColor"));
+			GlobalBoutonArreterF = System.Drawing.Color.FromName(IniFile.GetValue(SkinFilePath, "Skin", "GlobalBoutonArreter.ForeColor"));
 			GlobalBoutonScannerB = System.Drawing.Color.FromName(IniFile.GetValue(SkinFilePath, "Skin", "GlobalBoutonScanner.BackColor"));
 			GlobalBoutonScannerF = System.Drawing.Color.FromName(IniFile.GetValue(SkinFilePath, "Skin", "GlobalBoutonScanner.ForeColor"));
 			GlobalBoutonNettoyerB = System.Drawing.Color.FromName(IniFile.GetValue(SkinFilePath, "Skin", "GlobalBoutonNettoyer.BackColor"));
