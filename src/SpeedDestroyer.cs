@@ -54,6 +54,11 @@ namespace MultiCleaner {
             if (e.Button == MouseButtons.Left) Location = new Point(Left + e.X - PointSouris.X, Top + e.Y - PointSouris.Y);
         }
 
+        public void PictureBoxSizeChanged(Object sender, EventArgs e) {
+            // La fenêtre prend toujours la taille de l'image qui la remplit.
+            Size = PictureBox.Size;
+        }
+
         public void SpeedDestroyerFormClosing(Object sender, FormClosingEventArgs e) {
             // Garde la coche du menu du programme en accord avec cette fenêtre.
             InstanceMainForm.ContextMenuStrip1SpeedDestroyer.Checked = false;
@@ -64,15 +69,17 @@ namespace MultiCleaner {
             SuspendLayout();
             PictureBox.AllowDrop = true;
             PictureBox.BackColor = Color.Firebrick;
-            PictureBox.Dock = DockStyle.Fill;
+            PictureBox.Location = new Point(0, 0);
+            PictureBox.Size = new Size(32, 32);
             PictureBox.Name = "PictureBox";
             PictureBox.DragEnter += new DragEventHandler(PictureBoxDragEnter);
             PictureBox.DragDrop += new DragEventHandler(PictureBoxDragDrop);
             PictureBox.MouseDown += new MouseEventHandler(PictureBoxMouseDown);
             PictureBox.MouseMove += new MouseEventHandler(PictureBoxMouseMove);
+            PictureBox.SizeChanged += new EventHandler(PictureBoxSizeChanged);
+            FormBorderStyle = FormBorderStyle.None;
             ClientSize = new Size(32, 32);
             Controls.Add(PictureBox);
-            FormBorderStyle = FormBorderStyle.None;
             Name = "SpeedDestroyer";
             ShowInTaskbar = false;
             StartPosition = FormStartPosition.Manual;

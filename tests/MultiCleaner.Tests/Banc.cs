@@ -1,0 +1,54 @@
+using System;
+using System.IO;
+using System.Text;
+using System.Windows.Forms;
+using MultiCleaner;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace MultiCleaner.Tests
+{
+	/// <summary>
+	/// A scratch program folder made the current directory (MainForm.dirpath is "." under Mono),
+	/// holding an ini, the profile "Défaut" and empty Plugins and Skins folders.
+	/// </summary>
+	public class Banc : IDisposable
+	{
+		public readonly string Dossier;
+		public MainForm Fenetre;
+		readonly string avant = Directory.GetCurrentDirectory();
+
+		public Banc(string langue = "Français")
+		{
+			Dossier = Path.Combine("/tmp/multicleaner-tests/banc", Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(Path.Combine(Dossier, "Config Files"));
+			Directory.CreateDirectory(Path.Combine(Dossier, "Plugins"));
+			Directory.CreateDirectory(Path.Combine(Dossier, "Skins"));
+			Directory.CreateDirectory(Path.GetTempPath());
+			Directory.SetCurrentDirectory(Dossier);
+			Ecrire("MultiCleaner.ini", "[MultiCleaner]\nLanguage=" + langue + "\nSkin=System\nWindow State=Normal\nConfig File=Défaut\n[Speed Destroyer]\nEnabled=No\nSize=32\nOpaqueness=100\n");
+			Ecrire("Config Files/Défaut.cfg", "[Windows]\nRecycle Bin=0\nPaging File=0\nClipboard=0\n");
+		}
+
+		public string Chemin(string relatif) { return Path.Combine(Dossier, relatif); }
+		public void Ecrire(string relatif, string texte) { File.WriteAllText(Chemin(relatif), texte, new UTF8Encoding(false)); }
+		public string Lire(string relatif) { return File.ReadAllText(Chemin(relatif)).Replace("\r\n", "\n"); }
+		public string Valeur(string relatif, string section, string clé) { return new IniFile().GetValue(Chemin(relatif), section, clé); }
+
+		/// <summary>Shows the main window as Program.Main does, which runs MainFormLoad.</summary>
+		public MainForm Demarrer()
+		{
+			Fenetre = new MainForm();
+			Fenetre.Show();
+			Application.DoEvents();
+			return Fenetre;
+		}
+
+		public void Dispose()
+		{
+			if (Fenetre != null) Fenetre.Dispose();
+			Directory.SetCurrentDirectory(avant);
+			try { Directory.Delete(Dossier, true); } catch { }
+		}
+	}
+}
