@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using MultiCleaner;
@@ -42,6 +43,21 @@ namespace MultiCleaner.Tests
 			Fenetre.Show();
 			Application.DoEvents();
 			return Fenetre;
+		}
+
+		/// <summary>Runs the action, closing each message box it shows; returns how many it showed.</summary>
+		public int Messages(Action action)
+		{
+			int vus = 0;
+			var minuterie = new Timer { Interval = 50 };
+			minuterie.Tick += (s, e) =>
+			{
+				foreach (Form boite in Application.OpenForms.Cast<Form>().Where(o => o.Modal).ToList()) { vus++; boite.Close(); }
+			};
+			minuterie.Start();
+			action();
+			minuterie.Dispose();
+			return vus;
 		}
 
 		public void Dispose()
