@@ -20,7 +20,7 @@ namespace MultiCleaner
 		/// written to "C:\Tools\Plugins".
 		/// </summary>
 		public static string exepath = System.Environment.GetCommandLineArgs()[0];
-		public static string dirpath = exepath.Substring(0, exepath.LastIndexOf('\\'));
+		public static string dirpath = MainForm.dirpath;
 		public static string mcini = dirpath + @"\MultiCleaner.ini";
 
 		public MainForm InstanceMainForm;

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 namespace MultiCleaner {
     public class ListePendingFile : Form {
         public static String exepath = System.Environment.GetCommandLineArgs()[0];
-        public static String dirpath = exepath.Substring(0, exepath.LastIndexOf('\\'));
+        public static String dirpath = MainForm.dirpath;
         public static String mcini = dirpath + @"\MultiCleaner.ini";
         public MainForm InstanceMainForm;
         public ListBox ListBox;

@@ -363,10 +363,7 @@ namespace MultiCleaner
 		}
 		try
 		{
-			// Profiles are located beside the executable path here, where other methods use
-			// dirpath.
-			string parentexepath = exepath.Substring(0,exepath.LastIndexOf('\\'));
-			string[] ficdeconfig = Directory.GetFiles(parentexepath+"\\Config Files","*.cfg");
+			string[] ficdeconfig = Directory.GetFiles(dirpath+"\\Config Files","*.cfg");
 			for(int j = 0; j < ficdeconfig.Length; j++)
 			{
 				ContextMenuStrip1Configuration.DropDownItems.Add(Path.GetFileNameWithoutExtension(ficdeconfig[j]));
@@ -587,6 +584,13 @@ namespace MultiCleaner
 		{
 			
 		}
+		// The aborted run never reaches its reset, so it is done here for the next scan.
+		nombreitems = 0;
+		nombreitemstotal = 0;
+		tailleplugin = 0;
+		tailletotal = 0;
+		globalfichiers = false;
+		arrayglobal.Clear();
 		TabControl1TabPageGlobalBoutonArreter.Enabled = false;
 		TabControl1TabPageGlobalProgressBar.Value = 0;
 		TabControl1TabPageGlobalBoutonScanner.Enabled = true;

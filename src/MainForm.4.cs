@@ -292,6 +292,8 @@ namespace MultiCleaner {
             // Abort can throw if the thread was never started or has already ended, and the catch
             // ignores that.
             try { TF.Abort(); } catch { }
+            // The aborted run never empties its list of seen entries, so it is done here.
+            arrayfichiers.Clear();
             TabControl1TabPageFichiersBoutonArreter.Enabled = false;
             TabControl1TabPageFichiersProgressBar.Value = 0;
             TabControl1TabPageFichiersBoutonScanner.Enabled = true;

@@ -593,6 +593,8 @@ namespace MultiCleaner
                         catch
                         {}
 
+                        // The aborted run never empties its list of seen entries, so it is done here.
+                        arrayregistre.Clear();
                         TabControl1TabPageRegistreBoutonArreter.Enabled = false;
                         TabControl1TabPageRegistreProgressBar.Value = 0;
                         TabControl1TabPageRegistreBoutonScanner.Enabled = true;
@@ -647,7 +649,7 @@ namespace MultiCleaner
                         TabControl1TabPageRegistreLabelClés.Text = "";
                         TabControl1TabPageRegistreLabelValeurs.Text = "";
                         // Counters and the list are reset here. Each run starts from zero, and
-                        // arrayregistre is emptied at the end of the previous run.
+                        // arrayregistre is emptied at the end of the previous run or by Stop.
                         nombreclés=0;
                         nombrevaleurs=0;
                         TabControl1TabPageRegistreListBox.Items.Clear();

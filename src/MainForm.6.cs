@@ -587,13 +587,7 @@ namespace MultiCleaner
             object plugin = TabControl1TabPageParamètresPluginsCheckedListBox.SelectedItem;
             string pluginname = plugin.ToString();
 
-            // The file is located next to the executable (argument 0 up to its last backslash),
-            // while the list itself is read from dirpath. The two locations differ if dirpath does
-            // not point to the executable's folder.
-            string exedirname = (Environment.GetCommandLineArgs()[0]);
-            string exedirpath = exedirname.Substring(0, exedirname.LastIndexOf('\\'));
-
-            string pluginpath = exedirpath + "\\Plugins\\" + (pluginname) + ".mcp";
+            string pluginpath = dirpath + "\\Plugins\\" + (pluginname) + ".mcp";
 
             if (File.Exists(pluginpath))
             {
