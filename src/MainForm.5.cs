@@ -456,8 +456,11 @@ namespace MultiCleaner
                                 // writing and sm is null. Either way the catch leaves arraypfro
                                 // empty, and only the new path is added.
                                 string[] pfro = (string[])sm.GetValue("PendingFileRenameOperations");
-                                foreach (string element in pfro)
+                                foreach (string entrée in pfro)
                                 {
+                                        // Windows splits off the "\0" written after each entry below
+                                        // (the empty destination); Mono's registry keeps it on the entry.
+                                        string element = entrée.TrimEnd('\0');
                                         // The Length >= 4 test drops the empty halves of the pairs
                                         // read back, and anything too short to carry the "\??\"
                                         // prefix. Contains keeps an entry from being listed twice

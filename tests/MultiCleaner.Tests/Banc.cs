@@ -19,6 +19,13 @@ namespace MultiCleaner.Tests
 		public MainForm Fenetre;
 		readonly string avant = Directory.GetCurrentDirectory();
 
+		/// <summary>The keys that Windows always has, made in the scratch registry by the stand-in.</summary>
+		static Banc()
+		{
+			string script = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs/windows-registry.sh");
+			System.Diagnostics.Process.Start("sh", "\"" + script + "\"").WaitForExit();
+		}
+
 		public Banc(string langue = "Français")
 		{
 			Dossier = Path.Combine("/tmp/multicleaner-tests/banc", Guid.NewGuid().ToString("N"));
