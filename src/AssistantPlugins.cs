@@ -205,8 +205,10 @@ namespace MultiCleaner
 			if (!Panel1RadioBoutonCréerPlugin.Checked)
 			{
 				Panel1RadioBoutonCréerPlugin.Checked = true;
-				Panel1TextBoxCréerPlugin.Enabled = true;
 			}
+			// Enabled outside the test: Mono ticks a radio button before its Click handler, even with
+			// AutoCheck off.
+			Panel1TextBoxCréerPlugin.Enabled = true;
 		}
 
 		public void Panel1TextBoxCréerPluginTextChanged(object sender, System.EventArgs e)
@@ -235,8 +237,8 @@ namespace MultiCleaner
 			if (!Panel1RadioBoutonModifierPlugin.Checked)
 			{
 				Panel1RadioBoutonModifierPlugin.Checked = true;
-				Panel1ComboBoxModifierPlugin.Enabled = true;
 			}
+			Panel1ComboBoxModifierPlugin.Enabled = true;
 		}
 		
 		/// <summary>

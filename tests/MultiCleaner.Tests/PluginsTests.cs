@@ -20,7 +20,8 @@ namespace MultiCleaner.Tests
 				var f = banc.Demarrer();
 				f.TabControl1TabPageParamètresPluginsBoutonAssistantPluginsClick(null, null);
 				var a = f.InstanceAssistantPlugins;
-				a.Panel1RadioBoutonCréerPluginClick(null, null);
+				a.Panel1RadioBoutonCréerPlugin.PerformClick();
+				Assert.True(a.Panel1TextBoxCréerPlugin.Enabled);
 				a.Panel1TextBoxCréerPlugin.Text = "Essai";
 				a.Panel1BoutonSuivant.PerformClick();
 				Assert.True(a.Panel2.Visible);
@@ -64,7 +65,8 @@ namespace MultiCleaner.Tests
 				var f = banc.Demarrer();
 				f.ContextMenuStrip1AssistantPluginsClick(null, null);
 				var a = f.InstanceAssistantPlugins;
-				a.Panel1RadioBoutonModifierPluginClick(null, null);
+				a.Panel1RadioBoutonModifierPlugin.PerformClick();
+				Assert.True(a.Panel1ComboBoxModifierPlugin.Enabled);
 				a.Panel1ComboBoxModifierPluginDropDown(null, null);
 				a.Panel1ComboBoxModifierPlugin.SelectedItem = "Essai";
 				a.Panel1ComboBoxModifierPluginSelectionChangeCommitted(null, null);
