@@ -32,6 +32,11 @@ namespace MultiCleaner.Tests
 			return liste.Items.Cast<ListViewItem>().Select(i => i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text).ToArray()).ToArray();
 		}
 
+		static string[] Compteurs(MainForm f)
+		{
+			return new[] { f.TabControl1TabPageFichiersLabelDossiers.Text, f.TabControl1TabPageFichiersLabelFichiers.Text, f.TabControl1TabPageFichiersLabelDonnées.Text, f.TabControl1TabPageFichiersLabelTaille.Text };
+		}
+
 		[Fact]
 		public void LeScanGlobalCompteChaquePluginEtLeTotal()
 		{
@@ -80,12 +85,12 @@ namespace MultiCleaner.Tests
 				Preparer(banc);
 				var f = banc.Demarrer();
 				f.ScannerFichiers();
-				Assert.Equal(new[] { "1", "4", "1", "30 Oc" }, new[] { f.TabControl1TabPageFichiersLabelDossiers.Text, f.TabControl1TabPageFichiersLabelFichiers.Text, f.TabControl1TabPageFichiersLabelDonnées.Text, f.TabControl1TabPageFichiersLabelTaille.Text });
+				Assert.Equal(new[] { "1", "4", "1", "30 Oc" }, Compteurs(f));
 				Assert.Equal(new[] { "cible/dossier/a.txt", "cible/dossier/b.txt", "cible/dossier/sous", "cible/motif/x.tmp", "cible/réglages.ini [Data] K=vv", "cible/seul.txt" }.Select(banc.Chemin),
 					f.TabControl1TabPageFichiersListBox.Items.Cast<string>());
 
 				f.NettoyerFichiers();
-				Assert.Equal(new[] { "0", "0", "0", "0 Oc" }, new[] { f.TabControl1TabPageFichiersLabelDossiers.Text, f.TabControl1TabPageFichiersLabelFichiers.Text, f.TabControl1TabPageFichiersLabelDonnées.Text, f.TabControl1TabPageFichiersLabelTaille.Text });
+				Assert.Equal(new[] { "0", "0", "0", "0 Oc" }, Compteurs(f));
 				Assert.Empty(f.TabControl1TabPageFichiersListBox.Items);
 				Assert.True(Directory.Exists(banc.Chemin("cible/dossier")));
 			}
@@ -100,7 +105,7 @@ namespace MultiCleaner.Tests
 				var f = banc.Demarrer();
 				f.ScannerFichiers();
 				f.TabControl1TabPageFichiersBoutonArreterClick(null, null);
-				Assert.All(new[] { f.TabControl1TabPageFichiersLabelDossiers, f.TabControl1TabPageFichiersLabelFichiers, f.TabControl1TabPageFichiersLabelDonnées, f.TabControl1TabPageFichiersLabelTaille }, l => Assert.Equal("", l.Text));
+				Assert.Equal(new[] { "", "", "", "" }, Compteurs(f));
 				Assert.Empty(f.TabControl1TabPageFichiersListBox.Items);
 				Assert.True(f.TabControl1TabPageFichiersBoutonScanner.Enabled);
 			}
