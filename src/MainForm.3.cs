@@ -53,13 +53,15 @@ namespace MultiCleaner
 			
 			// Scan and clean stay disabled for the whole run and are enabled again in the reset
 			// below.
-			TabControl1TabPageGlobalBoutonScanner.Enabled = false;
-			TabControl1TabPageGlobalBoutonNettoyer.Enabled = false;
+			MiseAJourFenêtre(delegate {
+				TabControl1TabPageGlobalBoutonScanner.Enabled = false;
+				TabControl1TabPageGlobalBoutonNettoyer.Enabled = false;
 			
-			TabControl1TabPageGlobalListView.Items.Clear();
-			// BeginUpdate holds back redrawing until the matching EndUpdate at the end of the
-			// scan.
-			TabControl1TabPageGlobalListView.BeginUpdate();
+				TabControl1TabPageGlobalListView.Items.Clear();
+				// BeginUpdate holds back redrawing until the matching EndUpdate at the end of the
+				// scan.
+				TabControl1TabPageGlobalListView.BeginUpdate();
+			});
 			
 			IniFile INI = new IniFile();
 			string S = INI.GetValue(mcini, "MultiCleaner", "Config File");
@@ -68,67 +70,73 @@ namespace MultiCleaner
 			
 			//SCANNER Corbeille
 			string tcorbeille = INI.GetValue(Q, "Windows", "Recycle Bin");
-			// Int32.Parse throws when the value is missing or not a number. Only the value 1 turns
-			// an item on.
-			int icorbeille = Int32.Parse(tcorbeille);
+			// A value that is missing or not a number counts as 0. Only the value 1 turns an item
+			// on.
+			int icorbeille; Int32.TryParse(tcorbeille, out icorbeille);
 			
 			if(icorbeille == 1){
-				TabControl1TabPageGlobalProgressBar.PerformStep();
+				MiseAJourFenêtre(delegate {
+					TabControl1TabPageGlobalProgressBar.PerformStep();
 				
-				ListViewItem i = new ListViewItem("Windows_Corbeille");
-				if(TabControl1TabPageOptionsGénéralComboBoxLangue.SelectedItem.ToString() == "English"){
-					i = new ListViewItem("Windows_Recycle Bin");
-				}
-				// The recycle bin, paging file and clipboard are not measured, so their count and
-				// size columns both show "n/a".
-				ListViewItem.ListViewSubItem isi = new ListViewItem.ListViewSubItem(i, "n/a");
-				i.SubItems.Add(isi);
-				ListViewItem ii = new ListViewItem();
-				ListViewItem.ListViewSubItem ii2 = new ListViewItem.ListViewSubItem(ii, "n/a");
-				i.SubItems.Add(ii2);
-				TabControl1TabPageGlobalListView.Items.Add(i);
+					ListViewItem i = new ListViewItem("Windows_Corbeille");
+					if(TabControl1TabPageOptionsGénéralComboBoxLangue.SelectedItem.ToString() == "English"){
+						i = new ListViewItem("Windows_Recycle Bin");
+					}
+					// The recycle bin, paging file and clipboard are not measured, so their count and
+					// size columns both show "n/a".
+					ListViewItem.ListViewSubItem isi = new ListViewItem.ListViewSubItem(i, "n/a");
+					i.SubItems.Add(isi);
+					ListViewItem ii = new ListViewItem();
+					ListViewItem.ListViewSubItem ii2 = new ListViewItem.ListViewSubItem(ii, "n/a");
+					i.SubItems.Add(ii2);
+					TabControl1TabPageGlobalListView.Items.Add(i);
+				});
 				
 			}
 			
 			
 			//SCANNER Paging File
 			string tpaging = INI.GetValue(Q, "Windows", "Paging File");
-			int ipaging = Int32.Parse(tpaging);
+			int ipaging; Int32.TryParse(tpaging, out ipaging);
 			
 			if(ipaging == 1){
-				TabControl1TabPageGlobalProgressBar.PerformStep();
+				MiseAJourFenêtre(delegate {
+					TabControl1TabPageGlobalProgressBar.PerformStep();
 				
-				ListViewItem iq = new ListViewItem("Windows_Fichier de pagination");
-				if(TabControl1TabPageOptionsGénéralComboBoxLangue.SelectedItem.ToString() == "English"){
-					iq = new ListViewItem("Windows_Paging File");
-				}
-				ListViewItem.ListViewSubItem is2 = new ListViewItem.ListViewSubItem(iq, "n/a");
-				iq.SubItems.Add(is2);
-				ListViewItem iii = new ListViewItem();
-				ListViewItem.ListViewSubItem ii3 = new ListViewItem.ListViewSubItem(iii, "n/a");
-				iq.SubItems.Add(ii3);
-				TabControl1TabPageGlobalListView.Items.Add(iq);
+					ListViewItem iq = new ListViewItem("Windows_Fichier de pagination");
+					if(TabControl1TabPageOptionsGénéralComboBoxLangue.SelectedItem.ToString() == "English"){
+						iq = new ListViewItem("Windows_Paging File");
+					}
+					ListViewItem.ListViewSubItem is2 = new ListViewItem.ListViewSubItem(iq, "n/a");
+					iq.SubItems.Add(is2);
+					ListViewItem iii = new ListViewItem();
+					ListViewItem.ListViewSubItem ii3 = new ListViewItem.ListViewSubItem(iii, "n/a");
+					iq.SubItems.Add(ii3);
+					TabControl1TabPageGlobalListView.Items.Add(iq);
+				});
 				
 			}
 			
 			
 			//SCANNER Clipboard
 			string tclipboard = INI.GetValue(Q, "Windows", "Clipboard");
-			int iclipboard = Int32.Parse(tclipboard);
+			int iclipboard; Int32.TryParse(tclipboard, out iclipboard);
 			
 			if(iclipboard == 1){
-				TabControl1TabPageGlobalProgressBar.PerformStep();
+				MiseAJourFenêtre(delegate {
+					TabControl1TabPageGlobalProgressBar.PerformStep();
 				
-				ListViewItem ic = new ListViewItem("Windows_Presse-papiers");
-				if(TabControl1TabPageOptionsGénéralComboBoxLangue.SelectedItem.ToString() == "English"){
-					ic = new ListViewItem("Windows_Clipboard");
-				}
-				ListViewItem.ListViewSubItem ic2 = new ListViewItem.ListViewSubItem(ic, "n/a");
-				ic.SubItems.Add(ic2);
-				ListViewItem iv = new ListViewItem();
-				ListViewItem.ListViewSubItem ivi = new ListViewItem.ListViewSubItem(iv, "n/a");
-				ic.SubItems.Add(ivi);
-				TabControl1TabPageGlobalListView.Items.Add(ic);
+					ListViewItem ic = new ListViewItem("Windows_Presse-papiers");
+					if(TabControl1TabPageOptionsGénéralComboBoxLangue.SelectedItem.ToString() == "English"){
+						ic = new ListViewItem("Windows_Clipboard");
+					}
+					ListViewItem.ListViewSubItem ic2 = new ListViewItem.ListViewSubItem(ic, "n/a");
+					ic.SubItems.Add(ic2);
+					ListViewItem iv = new ListViewItem();
+					ListViewItem.ListViewSubItem ivi = new ListViewItem.ListViewSubItem(iv, "n/a");
+					ic.SubItems.Add(ivi);
+					TabControl1TabPageGlobalListView.Items.Add(ic);
+				});
 				
 			}
 			
@@ -141,7 +149,7 @@ namespace MultiCleaner
 				
 				ListViewItem ifp = new ListViewItem(stringPlugins[i4]);//Nom Plugin
 				ListViewItem itp = new ListViewItem();
-				TabControl1TabPageGlobalListView.Items.Add(ifp);
+				MiseAJourFenêtre(delegate { TabControl1TabPageGlobalListView.Items.Add(ifp); });
 					
 					
 					// Every plugin row is added first and gets its count and size columns only
@@ -162,11 +170,13 @@ namespace MultiCleaner
 							
 							// The bar wraps back to zero at 100, so a long scan keeps moving the
 							// bar instead of stopping full.
-							if(TabControl1TabPageGlobalProgressBar.Value == 100){
-								TabControl1TabPageGlobalProgressBar.Value = 0;
-							}
+							MiseAJourFenêtre(delegate {
+								if(TabControl1TabPageGlobalProgressBar.Value == 100){
+									TabControl1TabPageGlobalProgressBar.Value = 0;
+								}
 							
-							TabControl1TabPageGlobalProgressBar.PerformStep();
+								TabControl1TabPageGlobalProgressBar.PerformStep();
+							});
 							
 							ScannerFichiersEtSousDossiersGlobal(C);
 							
@@ -186,11 +196,13 @@ namespace MultiCleaner
 						string D = stringfichier[j];
 						if(File.Exists(D)){
 							
-							if(TabControl1TabPageGlobalProgressBar.Value == 100){
-								TabControl1TabPageGlobalProgressBar.Value = 0;
-							}
+							MiseAJourFenêtre(delegate {
+								if(TabControl1TabPageGlobalProgressBar.Value == 100){
+									TabControl1TabPageGlobalProgressBar.Value = 0;
+								}
 							
-							TabControl1TabPageGlobalProgressBar.PerformStep();
+								TabControl1TabPageGlobalProgressBar.PerformStep();
+							});
 							
 							ScannerUnFichierGlobal(D);
 							
@@ -240,11 +252,13 @@ namespace MultiCleaner
 											
 											if(File.Exists(E)){
 												
-												if(TabControl1TabPageGlobalProgressBar.Value == 100){
-													TabControl1TabPageGlobalProgressBar.Value = 0;
-												}
+												MiseAJourFenêtre(delegate {
+													if(TabControl1TabPageGlobalProgressBar.Value == 100){
+														TabControl1TabPageGlobalProgressBar.Value = 0;
+													}
 												
-												TabControl1TabPageGlobalProgressBar.PerformStep();
+													TabControl1TabPageGlobalProgressBar.PerformStep();
+												});
 												
 												ScannerUneDonnéeGlobal(E, F, G);
 												
@@ -278,11 +292,13 @@ namespace MultiCleaner
 									
 									if(Directory.Exists(H)){
 										
-										if(TabControl1TabPageGlobalProgressBar.Value == 100){
-											TabControl1TabPageGlobalProgressBar.Value = 0;
-										}
+										MiseAJourFenêtre(delegate {
+											if(TabControl1TabPageGlobalProgressBar.Value == 100){
+												TabControl1TabPageGlobalProgressBar.Value = 0;
+											}
 										
-										TabControl1TabPageGlobalProgressBar.PerformStep();
+											TabControl1TabPageGlobalProgressBar.PerformStep();
+										});
 										
 										ScannerFichiersParNomOuExtensionGlobal(H, I);
 										
@@ -298,11 +314,13 @@ namespace MultiCleaner
 					
 					for(int m = 0;m < stringregistrekey.Length;m++){
 						
-						if(TabControl1TabPageGlobalProgressBar.Value == 100){
-							TabControl1TabPageGlobalProgressBar.Value = 0;
-						}
+						MiseAJourFenêtre(delegate {
+							if(TabControl1TabPageGlobalProgressBar.Value == 100){
+								TabControl1TabPageGlobalProgressBar.Value = 0;
+							}
 						
-						TabControl1TabPageGlobalProgressBar.PerformStep();
+							TabControl1TabPageGlobalProgressBar.PerformStep();
+						});
 						
 						ScannerValeursEtSousClésGlobal(stringregistrekey[m]);
 						
@@ -326,11 +344,13 @@ namespace MultiCleaner
 								
 								if(K.TrimStart(null).Length != 0){
 							
-									if(TabControl1TabPageGlobalProgressBar.Value == 100){
-										TabControl1TabPageGlobalProgressBar.Value = 0;
-									}
+									MiseAJourFenêtre(delegate {
+										if(TabControl1TabPageGlobalProgressBar.Value == 100){
+											TabControl1TabPageGlobalProgressBar.Value = 0;
+										}
 									
-									TabControl1TabPageGlobalProgressBar.PerformStep();
+										TabControl1TabPageGlobalProgressBar.PerformStep();
+									});
 									
 									ScannerUneValeurGlobal(J, K);
 									
@@ -341,140 +361,142 @@ namespace MultiCleaner
 					
 					
 					//CALCUL Total Local
-					if((stringfichiers.Length + stringfichier.Length + stringdata.Length + stringfichierstype.Length) >= 1){
+					MiseAJourFenêtre(delegate {
+						if((stringfichiers.Length + stringfichier.Length + stringdata.Length + stringfichierstype.Length) >= 1){
 					
-						// Sizes under 1024 bytes are shown as a whole number of "Oc".
-						if(tailleplugin < 1024){
+							// Sizes under 1024 bytes are shown as a whole number of "Oc".
+							if(tailleplugin < 1024){
 							
-							ListViewItem.ListViewSubItem itsititsi = new ListViewItem.ListViewSubItem(ifp, nombreitems.ToString());
-							ifp.SubItems.Add(itsititsi);
-							ListViewItem.ListViewSubItem itsititsiZ = new ListViewItem.ListViewSubItem(ifp, tailleplugin.ToString() + " Oc");
-							ifp.SubItems.Add(itsititsiZ);
-							
-						} else {
-							
-							double tailleplugin1024 = (tailleplugin / 1024);
-							
-							// Below 10 a size gets two decimals, below 100 one, and below 1000
-							// none, which keeps about three significant digits.
-							if(tailleplugin1024 >= 1 && tailleplugin1024 < 10){
-
 								ListViewItem.ListViewSubItem itsititsi = new ListViewItem.ListViewSubItem(ifp, nombreitems.ToString());
 								ifp.SubItems.Add(itsititsi);
-								ListViewItem.ListViewSubItem itsititsiZ = new ListViewItem.ListViewSubItem(ifp, tailleplugin1024.ToString("F2") + " Ko");
+								ListViewItem.ListViewSubItem itsititsiZ = new ListViewItem.ListViewSubItem(ifp, tailleplugin.ToString() + " Oc");
 								ifp.SubItems.Add(itsititsiZ);
-								
-							} else if(tailleplugin1024 >= 10 && tailleplugin1024 < 100) {
-								
-								ListViewItem.ListViewSubItem itsititsi = new ListViewItem.ListViewSubItem(ifp, nombreitems.ToString());
-								ifp.SubItems.Add(itsititsi);
-								ListViewItem.ListViewSubItem itsititsiZ = new ListViewItem.ListViewSubItem(ifp, tailleplugin1024.ToString("F1") + " Ko");
-								ifp.SubItems.Add(itsititsiZ);
-								
-							} else if(tailleplugin1024 >= 100 && tailleplugin1024 < 1000) {
-								
-								ListViewItem.ListViewSubItem itsititsi = new ListViewItem.ListViewSubItem(ifp, nombreitems.ToString());
-								ifp.SubItems.Add(itsititsi);
-								ListViewItem.ListViewSubItem itsititsiZ = new ListViewItem.ListViewSubItem(ifp, tailleplugin1024.ToString("F0") + " Ko");
-								ifp.SubItems.Add(itsititsiZ);
-								
+							
 							} else {
-								
-								double tailleplugin10242 = (tailleplugin1024 / 1024);
-								
-								// Values from 1000 to 1023 Ko switch to Mo, so a size never shows
-								// four integer digits. For example, 1,040,000 bytes is about
-								// 1015.6 Ko and shows as "0.99 Mo". The Go and To levels below
-								// follow the same rule.
-								if(tailleplugin1024 >= 1000 && tailleplugin1024 < 1024){
+							
+								double tailleplugin1024 = (tailleplugin / 1024);
+							
+								// Below 10 a size gets two decimals, below 100 one, and below 1000
+								// none, which keeps about three significant digits.
+								if(tailleplugin1024 >= 1 && tailleplugin1024 < 10){
 
 									ListViewItem.ListViewSubItem itsititsi = new ListViewItem.ListViewSubItem(ifp, nombreitems.ToString());
 									ifp.SubItems.Add(itsititsi);
-									ListViewItem.ListViewSubItem itsititsiZ = new ListViewItem.ListViewSubItem(ifp, tailleplugin10242.ToString("F2") + " Mo");
+									ListViewItem.ListViewSubItem itsititsiZ = new ListViewItem.ListViewSubItem(ifp, tailleplugin1024.ToString("F2") + " Ko");
 									ifp.SubItems.Add(itsititsiZ);
-									
-								} else if(tailleplugin10242 >= 1 && tailleplugin10242 < 10){
-									
+								
+								} else if(tailleplugin1024 >= 10 && tailleplugin1024 < 100) {
+								
 									ListViewItem.ListViewSubItem itsititsi = new ListViewItem.ListViewSubItem(ifp, nombreitems.ToString());
 									ifp.SubItems.Add(itsititsi);
-									ListViewItem.ListViewSubItem itsititsiZ = new ListViewItem.ListViewSubItem(ifp, tailleplugin10242.ToString("F2") + " Mo");
+									ListViewItem.ListViewSubItem itsititsiZ = new ListViewItem.ListViewSubItem(ifp, tailleplugin1024.ToString("F1") + " Ko");
 									ifp.SubItems.Add(itsititsiZ);
-									
-								} else if(tailleplugin10242 >= 10 && tailleplugin10242 < 100){
-
+								
+								} else if(tailleplugin1024 >= 100 && tailleplugin1024 < 1000) {
+								
 									ListViewItem.ListViewSubItem itsititsi = new ListViewItem.ListViewSubItem(ifp, nombreitems.ToString());
 									ifp.SubItems.Add(itsititsi);
-									ListViewItem.ListViewSubItem itsititsiZ = new ListViewItem.ListViewSubItem(ifp, tailleplugin10242.ToString("F1") + " Mo");
+									ListViewItem.ListViewSubItem itsititsiZ = new ListViewItem.ListViewSubItem(ifp, tailleplugin1024.ToString("F0") + " Ko");
 									ifp.SubItems.Add(itsititsiZ);
-									
-								} else if(tailleplugin10242 >= 100 && tailleplugin10242 < 1000){
-									
-									ListViewItem.ListViewSubItem itsititsi = new ListViewItem.ListViewSubItem(ifp, nombreitems.ToString());
-									ifp.SubItems.Add(itsititsi);
-									ListViewItem.ListViewSubItem itsititsiZ = new ListViewItem.ListViewSubItem(ifp, tailleplugin10242.ToString("F0") + " Mo");
-									ifp.SubItems.Add(itsititsiZ);
-									
+								
 								} else {
-									
-									double tailleplugin102422 = (tailleplugin10242 / 1024);
-									
-									if(tailleplugin10242 >= 1000 && tailleplugin10242 < 1024){
+								
+									double tailleplugin10242 = (tailleplugin1024 / 1024);
+								
+									// Values from 1000 to 1023 Ko switch to Mo, so a size never shows
+									// four integer digits. For example, 1,040,000 bytes is about
+									// 1015.6 Ko and shows as "0.99 Mo". The Go and To levels below
+									// follow the same rule.
+									if(tailleplugin1024 >= 1000 && tailleplugin1024 < 1024){
 
 										ListViewItem.ListViewSubItem itsititsi = new ListViewItem.ListViewSubItem(ifp, nombreitems.ToString());
 										ifp.SubItems.Add(itsititsi);
-										ListViewItem.ListViewSubItem itsititsiZ = new ListViewItem.ListViewSubItem(ifp, tailleplugin102422.ToString("F2") + " Go");
+										ListViewItem.ListViewSubItem itsititsiZ = new ListViewItem.ListViewSubItem(ifp, tailleplugin10242.ToString("F2") + " Mo");
 										ifp.SubItems.Add(itsititsiZ);
 									
-									} else if(tailleplugin102422 >= 1 && tailleplugin102422 < 10){
-										
+									} else if(tailleplugin10242 >= 1 && tailleplugin10242 < 10){
+									
 										ListViewItem.ListViewSubItem itsititsi = new ListViewItem.ListViewSubItem(ifp, nombreitems.ToString());
 										ifp.SubItems.Add(itsititsi);
-										ListViewItem.ListViewSubItem itsititsiZ = new ListViewItem.ListViewSubItem(ifp, tailleplugin102422.ToString("F2") + " Go");
+										ListViewItem.ListViewSubItem itsititsiZ = new ListViewItem.ListViewSubItem(ifp, tailleplugin10242.ToString("F2") + " Mo");
 										ifp.SubItems.Add(itsititsiZ);
-										
-									} else if(tailleplugin102422 >= 10 && tailleplugin102422 < 100){
+									
+									} else if(tailleplugin10242 >= 10 && tailleplugin10242 < 100){
 
 										ListViewItem.ListViewSubItem itsititsi = new ListViewItem.ListViewSubItem(ifp, nombreitems.ToString());
 										ifp.SubItems.Add(itsititsi);
-										ListViewItem.ListViewSubItem itsititsiZ = new ListViewItem.ListViewSubItem(ifp, tailleplugin102422.ToString("F1") + " Go");
+										ListViewItem.ListViewSubItem itsititsiZ = new ListViewItem.ListViewSubItem(ifp, tailleplugin10242.ToString("F1") + " Mo");
 										ifp.SubItems.Add(itsititsiZ);
-										
-									} else if(tailleplugin102422 >= 100 && tailleplugin102422 < 1000){
-										
+									
+									} else if(tailleplugin10242 >= 100 && tailleplugin10242 < 1000){
+									
 										ListViewItem.ListViewSubItem itsititsi = new ListViewItem.ListViewSubItem(ifp, nombreitems.ToString());
 										ifp.SubItems.Add(itsititsi);
-										ListViewItem.ListViewSubItem itsititsiZ = new ListViewItem.ListViewSubItem(ifp, tailleplugin102422.ToString("F0") + " Go");
+										ListViewItem.ListViewSubItem itsititsiZ = new ListViewItem.ListViewSubItem(ifp, tailleplugin10242.ToString("F0") + " Mo");
 										ifp.SubItems.Add(itsititsiZ);
-										
+									
 									} else {
-										
-										double tailleplugin1024222 = (tailleplugin102422 / 1024);
-										
-										if(tailleplugin102422 >= 1000 && tailleplugin102422 < 1024){
+									
+										double tailleplugin102422 = (tailleplugin10242 / 1024);
+									
+										if(tailleplugin10242 >= 1000 && tailleplugin10242 < 1024){
 
 											ListViewItem.ListViewSubItem itsititsi = new ListViewItem.ListViewSubItem(ifp, nombreitems.ToString());
 											ifp.SubItems.Add(itsititsi);
-											ListViewItem.ListViewSubItem itsititsiZ = new ListViewItem.ListViewSubItem(ifp, tailleplugin1024222.ToString("F2") + " To");
+											ListViewItem.ListViewSubItem itsititsiZ = new ListViewItem.ListViewSubItem(ifp, tailleplugin102422.ToString("F2") + " Go");
 											ifp.SubItems.Add(itsititsiZ);
 									
-										} else if(tailleplugin1024222 >= 1){
+										} else if(tailleplugin102422 >= 1 && tailleplugin102422 < 10){
 										
 											ListViewItem.ListViewSubItem itsititsi = new ListViewItem.ListViewSubItem(ifp, nombreitems.ToString());
 											ifp.SubItems.Add(itsititsi);
-											ListViewItem.ListViewSubItem itsititsiZ = new ListViewItem.ListViewSubItem(ifp, tailleplugin1024222.ToString("F0") + " To");
+											ListViewItem.ListViewSubItem itsititsiZ = new ListViewItem.ListViewSubItem(ifp, tailleplugin102422.ToString("F2") + " Go");
 											ifp.SubItems.Add(itsititsiZ);
 										
+										} else if(tailleplugin102422 >= 10 && tailleplugin102422 < 100){
+
+											ListViewItem.ListViewSubItem itsititsi = new ListViewItem.ListViewSubItem(ifp, nombreitems.ToString());
+											ifp.SubItems.Add(itsititsi);
+											ListViewItem.ListViewSubItem itsititsiZ = new ListViewItem.ListViewSubItem(ifp, tailleplugin102422.ToString("F1") + " Go");
+											ifp.SubItems.Add(itsititsiZ);
+										
+										} else if(tailleplugin102422 >= 100 && tailleplugin102422 < 1000){
+										
+											ListViewItem.ListViewSubItem itsititsi = new ListViewItem.ListViewSubItem(ifp, nombreitems.ToString());
+											ifp.SubItems.Add(itsititsi);
+											ListViewItem.ListViewSubItem itsititsiZ = new ListViewItem.ListViewSubItem(ifp, tailleplugin102422.ToString("F0") + " Go");
+											ifp.SubItems.Add(itsititsiZ);
+										
+										} else {
+										
+											double tailleplugin1024222 = (tailleplugin102422 / 1024);
+										
+											if(tailleplugin102422 >= 1000 && tailleplugin102422 < 1024){
+
+												ListViewItem.ListViewSubItem itsititsi = new ListViewItem.ListViewSubItem(ifp, nombreitems.ToString());
+												ifp.SubItems.Add(itsititsi);
+												ListViewItem.ListViewSubItem itsititsiZ = new ListViewItem.ListViewSubItem(ifp, tailleplugin1024222.ToString("F2") + " To");
+												ifp.SubItems.Add(itsititsiZ);
+									
+											} else if(tailleplugin1024222 >= 1){
+										
+												ListViewItem.ListViewSubItem itsititsi = new ListViewItem.ListViewSubItem(ifp, nombreitems.ToString());
+												ifp.SubItems.Add(itsititsi);
+												ListViewItem.ListViewSubItem itsititsiZ = new ListViewItem.ListViewSubItem(ifp, tailleplugin1024222.ToString("F0") + " To");
+												ifp.SubItems.Add(itsititsiZ);
+										
+											}
 										}
 									}
 								}
 							}
+						} else {
+							ListViewItem.ListViewSubItem itsititsi = new ListViewItem.ListViewSubItem(ifp, nombreitems.ToString());
+							ifp.SubItems.Add(itsititsi);
+							ListViewItem.ListViewSubItem itsititsiZ = new ListViewItem.ListViewSubItem(ifp, "n/a");
+							ifp.SubItems.Add(itsititsiZ);
 						}
-					} else {
-						ListViewItem.ListViewSubItem itsititsi = new ListViewItem.ListViewSubItem(ifp, nombreitems.ToString());
-						ifp.SubItems.Add(itsititsi);
-						ListViewItem.ListViewSubItem itsititsiZ = new ListViewItem.ListViewSubItem(ifp, "n/a");
-						ifp.SubItems.Add(itsititsiZ);
-					}
+					});
 					
 					// The per-plugin counters are reset here so that each plugin row shows only
 					// its own items. Its bytes are first added to the grand total.
@@ -486,148 +508,150 @@ namespace MultiCleaner
 			
 			
 			//CALCUL Total Global
-			if(TabControl1TabPageGlobalListView.Items.Count >= 2){
+			MiseAJourFenêtre(delegate {
+				if(TabControl1TabPageGlobalListView.Items.Count >= 2){
 				
-				// Sorting is turned off before the blank row and the "Total" row are added, so
-				// these two rows stay at the bottom instead of being sorted in among the plugins.
-				TabControl1TabPageGlobalListView.Sorting = SortOrder.None;
+					// Sorting is turned off before the blank row and the "Total" row are added, so
+					// these two rows stay at the bottom instead of being sorted in among the plugins.
+					TabControl1TabPageGlobalListView.Sorting = SortOrder.None;
 				
-				ListViewItem globaux = new ListViewItem();
-				TabControl1TabPageGlobalListView.Items.Add(globaux);
+					ListViewItem globaux = new ListViewItem();
+					TabControl1TabPageGlobalListView.Items.Add(globaux);
 				
-				ListViewItem iit = new ListViewItem("Total");
-				TabControl1TabPageGlobalListView.Items.Add(iit);
+					ListViewItem iit = new ListViewItem("Total");
+					TabControl1TabPageGlobalListView.Items.Add(iit);
 				
-				// globalfichiers is set only when some plugin has file or data entries. Otherwise
-				// the total size shows "n/a".
-				if(globalfichiers){
+					// globalfichiers is set only when some plugin has file or data entries. Otherwise
+					// the total size shows "n/a".
+					if(globalfichiers){
 						
-						if(tailletotal < 1024){
+							if(tailletotal < 1024){
 						
-							ListViewItem.ListViewSubItem total = new ListViewItem.ListViewSubItem(iit, nombreitemstotal.ToString());
-							iit.SubItems.Add(total);
-							ListViewItem.ListViewSubItem total1 = new ListViewItem.ListViewSubItem(iit, tailletotal.ToString() + " Oc");
-							iit.SubItems.Add(total1);
-							
-						} else {
-							
-							double tailleplugin1024 = (tailletotal / 1024);
-							
-							if(tailleplugin1024 >= 1 && tailleplugin1024 < 10){
-
 								ListViewItem.ListViewSubItem total = new ListViewItem.ListViewSubItem(iit, nombreitemstotal.ToString());
 								iit.SubItems.Add(total);
-								ListViewItem.ListViewSubItem total1 = new ListViewItem.ListViewSubItem(iit, tailleplugin1024.ToString("F2") + " Ko");
+								ListViewItem.ListViewSubItem total1 = new ListViewItem.ListViewSubItem(iit, tailletotal.ToString() + " Oc");
 								iit.SubItems.Add(total1);
-								
-							} else if(tailleplugin1024 >= 10 && tailleplugin1024 < 100) {
-								
-								ListViewItem.ListViewSubItem total = new ListViewItem.ListViewSubItem(iit, nombreitemstotal.ToString());
-								iit.SubItems.Add(total);
-								ListViewItem.ListViewSubItem total1 = new ListViewItem.ListViewSubItem(iit, tailleplugin1024.ToString("F1") + " Ko");
-								iit.SubItems.Add(total1);
-								
-							} else if(tailleplugin1024 >= 100 && tailleplugin1024 < 1000) {
-								
-								ListViewItem.ListViewSubItem total = new ListViewItem.ListViewSubItem(iit, nombreitemstotal.ToString());
-								iit.SubItems.Add(total);
-								ListViewItem.ListViewSubItem total1 = new ListViewItem.ListViewSubItem(iit, tailleplugin1024.ToString("F0") + " Ko");
-								iit.SubItems.Add(total1);
-								
+							
 							} else {
-								
-								double tailleplugin10242 = (tailleplugin1024 / 1024);
-								
-								if(tailleplugin1024 >= 1000 && tailleplugin1024 < 1024){
+							
+								double tailleplugin1024 = (tailletotal / 1024);
+							
+								if(tailleplugin1024 >= 1 && tailleplugin1024 < 10){
 
 									ListViewItem.ListViewSubItem total = new ListViewItem.ListViewSubItem(iit, nombreitemstotal.ToString());
 									iit.SubItems.Add(total);
-									ListViewItem.ListViewSubItem total1 = new ListViewItem.ListViewSubItem(iit, tailleplugin10242.ToString("F2") + " Mo");
+									ListViewItem.ListViewSubItem total1 = new ListViewItem.ListViewSubItem(iit, tailleplugin1024.ToString("F2") + " Ko");
 									iit.SubItems.Add(total1);
-									
-								} else if(tailleplugin10242 >= 1 && tailleplugin10242 < 10){
-									
+								
+								} else if(tailleplugin1024 >= 10 && tailleplugin1024 < 100) {
+								
 									ListViewItem.ListViewSubItem total = new ListViewItem.ListViewSubItem(iit, nombreitemstotal.ToString());
 									iit.SubItems.Add(total);
-									ListViewItem.ListViewSubItem total1 = new ListViewItem.ListViewSubItem(iit, tailleplugin10242.ToString("F2") + " Mo");
+									ListViewItem.ListViewSubItem total1 = new ListViewItem.ListViewSubItem(iit, tailleplugin1024.ToString("F1") + " Ko");
 									iit.SubItems.Add(total1);
-									
-								} else if(tailleplugin10242 >= 10 && tailleplugin10242 < 100){
-
+								
+								} else if(tailleplugin1024 >= 100 && tailleplugin1024 < 1000) {
+								
 									ListViewItem.ListViewSubItem total = new ListViewItem.ListViewSubItem(iit, nombreitemstotal.ToString());
 									iit.SubItems.Add(total);
-									ListViewItem.ListViewSubItem total1 = new ListViewItem.ListViewSubItem(iit, tailleplugin10242.ToString("F1") + " Mo");
+									ListViewItem.ListViewSubItem total1 = new ListViewItem.ListViewSubItem(iit, tailleplugin1024.ToString("F0") + " Ko");
 									iit.SubItems.Add(total1);
-									
-								} else if(tailleplugin10242 >= 100 && tailleplugin10242 < 1000){
-									
-									ListViewItem.ListViewSubItem total = new ListViewItem.ListViewSubItem(iit, nombreitemstotal.ToString());
-									iit.SubItems.Add(total);
-									ListViewItem.ListViewSubItem total1 = new ListViewItem.ListViewSubItem(iit, tailleplugin10242.ToString("F0") + " Mo");
-									iit.SubItems.Add(total1);
-									
+								
 								} else {
-									
-									double tailleplugin102422 = (tailleplugin10242 / 1024);
-									
-									if(tailleplugin10242 >= 1000 && tailleplugin10242 < 1024){
+								
+									double tailleplugin10242 = (tailleplugin1024 / 1024);
+								
+									if(tailleplugin1024 >= 1000 && tailleplugin1024 < 1024){
 
 										ListViewItem.ListViewSubItem total = new ListViewItem.ListViewSubItem(iit, nombreitemstotal.ToString());
 										iit.SubItems.Add(total);
-										ListViewItem.ListViewSubItem total1 = new ListViewItem.ListViewSubItem(iit, tailleplugin102422.ToString("F2") + " Go");
+										ListViewItem.ListViewSubItem total1 = new ListViewItem.ListViewSubItem(iit, tailleplugin10242.ToString("F2") + " Mo");
 										iit.SubItems.Add(total1);
 									
-									} else if(tailleplugin102422 >= 1 && tailleplugin102422 < 10){
-										
+									} else if(tailleplugin10242 >= 1 && tailleplugin10242 < 10){
+									
 										ListViewItem.ListViewSubItem total = new ListViewItem.ListViewSubItem(iit, nombreitemstotal.ToString());
 										iit.SubItems.Add(total);
-										ListViewItem.ListViewSubItem total1 = new ListViewItem.ListViewSubItem(iit, tailleplugin102422.ToString("F2") + " Go");
+										ListViewItem.ListViewSubItem total1 = new ListViewItem.ListViewSubItem(iit, tailleplugin10242.ToString("F2") + " Mo");
 										iit.SubItems.Add(total1);
-										
-									} else if(tailleplugin102422 >= 10 && tailleplugin102422 < 100){
+									
+									} else if(tailleplugin10242 >= 10 && tailleplugin10242 < 100){
 
 										ListViewItem.ListViewSubItem total = new ListViewItem.ListViewSubItem(iit, nombreitemstotal.ToString());
 										iit.SubItems.Add(total);
-										ListViewItem.ListViewSubItem total1 = new ListViewItem.ListViewSubItem(iit, tailleplugin102422.ToString("F1") + " Go");
+										ListViewItem.ListViewSubItem total1 = new ListViewItem.ListViewSubItem(iit, tailleplugin10242.ToString("F1") + " Mo");
 										iit.SubItems.Add(total1);
-										
-									} else if(tailleplugin102422 >= 100 && tailleplugin102422 < 1000){
-										
+									
+									} else if(tailleplugin10242 >= 100 && tailleplugin10242 < 1000){
+									
 										ListViewItem.ListViewSubItem total = new ListViewItem.ListViewSubItem(iit, nombreitemstotal.ToString());
 										iit.SubItems.Add(total);
-										ListViewItem.ListViewSubItem total1 = new ListViewItem.ListViewSubItem(iit, tailleplugin102422.ToString("F0") + " Go");
+										ListViewItem.ListViewSubItem total1 = new ListViewItem.ListViewSubItem(iit, tailleplugin10242.ToString("F0") + " Mo");
 										iit.SubItems.Add(total1);
-										
+									
 									} else {
-										
-										double tailleplugin1024222 = (tailleplugin102422 / 1024);
-										
-										if(tailleplugin102422 >= 1000 && tailleplugin102422 < 1024){
+									
+										double tailleplugin102422 = (tailleplugin10242 / 1024);
+									
+										if(tailleplugin10242 >= 1000 && tailleplugin10242 < 1024){
 
 											ListViewItem.ListViewSubItem total = new ListViewItem.ListViewSubItem(iit, nombreitemstotal.ToString());
 											iit.SubItems.Add(total);
-											ListViewItem.ListViewSubItem total1 = new ListViewItem.ListViewSubItem(iit, tailleplugin1024222.ToString("F2") + " To");
+											ListViewItem.ListViewSubItem total1 = new ListViewItem.ListViewSubItem(iit, tailleplugin102422.ToString("F2") + " Go");
 											iit.SubItems.Add(total1);
 									
-										} else if(tailleplugin1024222 >= 1){
+										} else if(tailleplugin102422 >= 1 && tailleplugin102422 < 10){
 										
 											ListViewItem.ListViewSubItem total = new ListViewItem.ListViewSubItem(iit, nombreitemstotal.ToString());
 											iit.SubItems.Add(total);
-											ListViewItem.ListViewSubItem total1 = new ListViewItem.ListViewSubItem(iit, tailleplugin1024222.ToString("F0") + " To");
+											ListViewItem.ListViewSubItem total1 = new ListViewItem.ListViewSubItem(iit, tailleplugin102422.ToString("F2") + " Go");
 											iit.SubItems.Add(total1);
 										
+										} else if(tailleplugin102422 >= 10 && tailleplugin102422 < 100){
+
+											ListViewItem.ListViewSubItem total = new ListViewItem.ListViewSubItem(iit, nombreitemstotal.ToString());
+											iit.SubItems.Add(total);
+											ListViewItem.ListViewSubItem total1 = new ListViewItem.ListViewSubItem(iit, tailleplugin102422.ToString("F1") + " Go");
+											iit.SubItems.Add(total1);
+										
+										} else if(tailleplugin102422 >= 100 && tailleplugin102422 < 1000){
+										
+											ListViewItem.ListViewSubItem total = new ListViewItem.ListViewSubItem(iit, nombreitemstotal.ToString());
+											iit.SubItems.Add(total);
+											ListViewItem.ListViewSubItem total1 = new ListViewItem.ListViewSubItem(iit, tailleplugin102422.ToString("F0") + " Go");
+											iit.SubItems.Add(total1);
+										
+										} else {
+										
+											double tailleplugin1024222 = (tailleplugin102422 / 1024);
+										
+											if(tailleplugin102422 >= 1000 && tailleplugin102422 < 1024){
+
+												ListViewItem.ListViewSubItem total = new ListViewItem.ListViewSubItem(iit, nombreitemstotal.ToString());
+												iit.SubItems.Add(total);
+												ListViewItem.ListViewSubItem total1 = new ListViewItem.ListViewSubItem(iit, tailleplugin1024222.ToString("F2") + " To");
+												iit.SubItems.Add(total1);
+									
+											} else if(tailleplugin1024222 >= 1){
+										
+												ListViewItem.ListViewSubItem total = new ListViewItem.ListViewSubItem(iit, nombreitemstotal.ToString());
+												iit.SubItems.Add(total);
+												ListViewItem.ListViewSubItem total1 = new ListViewItem.ListViewSubItem(iit, tailleplugin1024222.ToString("F0") + " To");
+												iit.SubItems.Add(total1);
+										
+											}
 										}
 									}
 								}
 							}
+						} else {
+							ListViewItem.ListViewSubItem total = new ListViewItem.ListViewSubItem(iit, nombreitemstotal.ToString());
+							iit.SubItems.Add(total);
+							ListViewItem.ListViewSubItem totalz = new ListViewItem.ListViewSubItem(iit, "n/a");
+							iit.SubItems.Add(totalz);
 						}
-					} else {
-						ListViewItem.ListViewSubItem total = new ListViewItem.ListViewSubItem(iit, nombreitemstotal.ToString());
-						iit.SubItems.Add(total);
-						ListViewItem.ListViewSubItem totalz = new ListViewItem.ListViewSubItem(iit, "n/a");
-						iit.SubItems.Add(totalz);
-					}
-			}
+				}
+			});
 			
 			//RAZ
 			nombreitemstotal = 0;
@@ -639,18 +663,20 @@ namespace MultiCleaner
 			// start.
 			arrayglobal.Clear();
 			arrayglobal.TrimToSize();
-			TabControl1TabPageGlobalProgressBar.Value = 0;
+			MiseAJourFenêtre(delegate {
+				TabControl1TabPageGlobalProgressBar.Value = 0;
 			
-			TabControl1TabPageGlobalBoutonArreter.Enabled = false;
-			TabControl1TabPageGlobalBoutonScanner.Enabled = true;
-			TabControl1TabPageGlobalBoutonNettoyer.Enabled = true;
+				TabControl1TabPageGlobalBoutonArreter.Enabled = false;
+				TabControl1TabPageGlobalBoutonScanner.Enabled = true;
+				TabControl1TabPageGlobalBoutonNettoyer.Enabled = true;
 			
-			if(TabControl1TabPageGlobalListView.Items.Count >= 1){
-				// Scrolls to the last row so that the total is in view.
-				TabControl1TabPageGlobalListView.EnsureVisible(TabControl1TabPageGlobalListView.Items.Count - 1);
-			}
+				if(TabControl1TabPageGlobalListView.Items.Count >= 1){
+					// Scrolls to the last row so that the total is in view.
+					TabControl1TabPageGlobalListView.EnsureVisible(TabControl1TabPageGlobalListView.Items.Count - 1);
+				}
 			
-			TabControl1TabPageGlobalListView.EndUpdate();
+				TabControl1TabPageGlobalListView.EndUpdate();
+			});
 			
 		}
 		

@@ -132,9 +132,11 @@ namespace MultiCleaner {
 
         public void NettoyerGlobal() {
 
-            TabControl1TabPageGlobalBoutonScanner.Enabled = false;
-            TabControl1TabPageGlobalBoutonNettoyer.Enabled = false;
-            TabControl1TabPageGlobalListView.Items.Clear();
+            MiseAJourFenêtre(delegate {
+                TabControl1TabPageGlobalBoutonScanner.Enabled = false;
+                TabControl1TabPageGlobalBoutonNettoyer.Enabled = false;
+                TabControl1TabPageGlobalListView.Items.Clear();
+            });
 
             IniFile ini = new IniFile();
 
@@ -143,22 +145,21 @@ namespace MultiCleaner {
 
             // Scan Corbeille
             string viderlacorbeille = ini.GetValue(chemindufichierdeconfiguration, "Windows", "Recycle Bin");
-            // int.Parse throws if the setting is missing or not a number. Nothing catches that
-            // here, so the whole clean stops before any plugin runs.
-            int viderlacorbeille2 = int.Parse(viderlacorbeille);
+            // A setting that is missing or not a number counts as 0.
+            int viderlacorbeille2; int.TryParse(viderlacorbeille, out viderlacorbeille2);
             // Only the exact value 1 enables this step. Any other number, such as 0 or 2, skips
             // it.
-            if(viderlacorbeille2 == 1) { TabControl1TabPageGlobalProgressBar.PerformStep(); ViderCorbeille(); }
+            if(viderlacorbeille2 == 1) { MiseAJourFenêtre(delegate { TabControl1TabPageGlobalProgressBar.PerformStep(); }); ViderCorbeille(); }
 
             // Scan Fichier d'échange
             string fichierdepagination = ini.GetValue(chemindufichierdeconfiguration, "Windows", "Paging File");
-            int fichierdepagination2 = int.Parse(fichierdepagination);
-            if(fichierdepagination2 == 1) { TabControl1TabPageGlobalProgressBar.PerformStep(); FichierDePagination(); }
+            int fichierdepagination2; int.TryParse(fichierdepagination, out fichierdepagination2);
+            if(fichierdepagination2 == 1) { MiseAJourFenêtre(delegate { TabControl1TabPageGlobalProgressBar.PerformStep(); }); FichierDePagination(); }
 
             // Scan Presse-papiers
             string viderlepresepapiers = ini.GetValue(chemindufichierdeconfiguration, "Windows", "Clipboard");
-            int viderlepresepapiers2 = int.Parse(viderlepresepapiers);
-            if(viderlepresepapiers2 == 1) { TabControl1TabPageGlobalProgressBar.PerformStep(); ViderPressePapiers(); }
+            int viderlepresepapiers2; int.TryParse(viderlepresepapiers, out viderlepresepapiers2);
+            if(viderlepresepapiers2 == 1) { MiseAJourFenêtre(delegate { TabControl1TabPageGlobalProgressBar.PerformStep(); }); ViderPressePapiers(); }
 
             string[] recherchesplugins = ini.GetValues(chemindufichierdeconfiguration, "Plugins");
             for(int i = 0; i < recherchesplugins.Length; i++) {
@@ -169,12 +170,12 @@ namespace MultiCleaner {
                     // The bar is reset to 0 once it reaches 100, so it wraps around instead of
                     // staying full when a plugin lists many entries. Entries whose folder does not
                     // exist do not advance it.
-                    if(Directory.Exists(recherchesfichingdossings[j])) { if(TabControl1TabPageGlobalProgressBar.Value == 100) { TabControl1TabPageGlobalProgressBar.Value = 0; } TabControl1TabPageGlobalProgressBar.PerformStep(); NettoyerFichiersEtSousDossiers(recherchesfichingdossings[j]); }
+                    if(Directory.Exists(recherchesfichingdossings[j])) { MiseAJourFenêtre(delegate { if(TabControl1TabPageGlobalProgressBar.Value == 100) { TabControl1TabPageGlobalProgressBar.Value = 0; } TabControl1TabPageGlobalProgressBar.PerformStep(); }); NettoyerFichiersEtSousDossiers(recherchesfichingdossings[j]); }
                 }
                 // Scan File
                 string[] recherchesfichings = ini.GetValues(lacibleduplugin, "File");
                 for(int j = 0; j < recherchesfichings.Length; j++) {
-                    if(File.Exists(recherchesfichings[j])) { if(TabControl1TabPageGlobalProgressBar.Value == 100) { TabControl1TabPageGlobalProgressBar.Value = 0; } TabControl1TabPageGlobalProgressBar.PerformStep(); NettoyerUnFichier(recherchesfichings[j]); }
+                    if(File.Exists(recherchesfichings[j])) { MiseAJourFenêtre(delegate { if(TabControl1TabPageGlobalProgressBar.Value == 100) { TabControl1TabPageGlobalProgressBar.Value = 0; } TabControl1TabPageGlobalProgressBar.PerformStep(); }); NettoyerUnFichier(recherchesfichings[j]); }
                 }
                 // Scan Data
                 string[] recherchesdonnees = ini.GetValues(lacibleduplugin, "Data");
@@ -200,7 +201,7 @@ namespace MultiCleaner {
                                         // The data line is only processed when the settings file
                                         // exists. A missing file is skipped without a progress
                                         // step.
-                                        if(File.Exists(chemin)) { if(TabControl1TabPageGlobalProgressBar.Value == 100) { TabControl1TabPageGlobalProgressBar.Value = 0; } TabControl1TabPageGlobalProgressBar.PerformStep(); NettoyerUneDonnée(chemin, section, cle); }
+                                        if(File.Exists(chemin)) { MiseAJourFenêtre(delegate { if(TabControl1TabPageGlobalProgressBar.Value == 100) { TabControl1TabPageGlobalProgressBar.Value = 0; } TabControl1TabPageGlobalProgressBar.PerformStep(); }); NettoyerUneDonnée(chemin, section, cle); }
                                     }
                                 }
                             }
@@ -218,7 +219,7 @@ namespace MultiCleaner {
                             if(nomouextension.TrimStart(new char[0]).Length != 0) {
                                 // The name or extension part is passed on as a search pattern, for
                                 // example "*.tmp".
-                                if(Directory.Exists(chemin)) { if(TabControl1TabPageGlobalProgressBar.Value == 100) { TabControl1TabPageGlobalProgressBar.Value = 0; } TabControl1TabPageGlobalProgressBar.PerformStep(); NettoyerFichiersParNomOuExtension(chemin, nomouextension); }
+                                if(Directory.Exists(chemin)) { MiseAJourFenêtre(delegate { if(TabControl1TabPageGlobalProgressBar.Value == 100) { TabControl1TabPageGlobalProgressBar.Value = 0; } TabControl1TabPageGlobalProgressBar.PerformStep(); }); NettoyerFichiersParNomOuExtension(chemin, nomouextension); }
                             }
                         }
                     }
@@ -228,7 +229,7 @@ namespace MultiCleaner {
                 for(int j = 0; j < recherchesvaleursetsoukeys.Length; j++) {
                     // Unlike the other sections, this one has no existence check or separator
                     // parsing. Every entry is passed on as is and advances the bar.
-                    if(TabControl1TabPageGlobalProgressBar.Value == 100) { TabControl1TabPageGlobalProgressBar.Value = 0; } TabControl1TabPageGlobalProgressBar.PerformStep(); NettoyerValeursEtSousClés(recherchesvaleursetsoukeys[j]);
+                    MiseAJourFenêtre(delegate { if(TabControl1TabPageGlobalProgressBar.Value == 100) { TabControl1TabPageGlobalProgressBar.Value = 0; } TabControl1TabPageGlobalProgressBar.PerformStep(); }); NettoyerValeursEtSousClés(recherchesvaleursetsoukeys[j]);
                 }
                 // Scan Value
                 string[] recherchesvaleurs = ini.GetValues(lacibleduplugin, "Value");
@@ -239,7 +240,7 @@ namespace MultiCleaner {
                         if(chemin.TrimStart(new char[0]).Length != 0) {
                             string valeur = recherchesvaleurs[j].Substring(motcle + 25);
                             if(valeur.TrimStart(new char[0]).Length != 0) {
-                                if(TabControl1TabPageGlobalProgressBar.Value == 100) { TabControl1TabPageGlobalProgressBar.Value = 0; } TabControl1TabPageGlobalProgressBar.PerformStep(); NettoyerUneValeur(chemin, valeur);
+                                MiseAJourFenêtre(delegate { if(TabControl1TabPageGlobalProgressBar.Value == 100) { TabControl1TabPageGlobalProgressBar.Value = 0; } TabControl1TabPageGlobalProgressBar.PerformStep(); }); NettoyerUneValeur(chemin, valeur);
                             }
                         }
                     }
@@ -333,17 +334,19 @@ namespace MultiCleaner {
         /// here.
         /// </summary>
         public void ScannerFichiers() {
-            TabControl1TabPageFichiersBoutonScanner.Enabled = false;
-            TabControl1TabPageFichiersBoutonNettoyer.Enabled = false;
-            TabControl1TabPageFichiersLabelDossiers.Text = "";
-            TabControl1TabPageFichiersLabelFichiers.Text = "";
-            TabControl1TabPageFichiersLabelDonnées.Text = "";
-            TabControl1TabPageFichiersLabelTaille.Text = "";
-            nombredossiers = 0;
-            nombrefichiers = 0;
-            nombredonnées = 0;
-            taillefichiersdonnées = 0;
-            TabControl1TabPageFichiersListBox.Items.Clear();
+            MiseAJourFenêtre(delegate {
+                TabControl1TabPageFichiersBoutonScanner.Enabled = false;
+                TabControl1TabPageFichiersBoutonNettoyer.Enabled = false;
+                TabControl1TabPageFichiersLabelDossiers.Text = "";
+                TabControl1TabPageFichiersLabelFichiers.Text = "";
+                TabControl1TabPageFichiersLabelDonnées.Text = "";
+                TabControl1TabPageFichiersLabelTaille.Text = "";
+                nombredossiers = 0;
+                nombrefichiers = 0;
+                nombredonnées = 0;
+                taillefichiersdonnées = 0;
+                TabControl1TabPageFichiersListBox.Items.Clear();
+            });
 
             IniFile ini = new IniFile();
             
@@ -356,12 +359,12 @@ namespace MultiCleaner {
                 // Scan FDC
                 string[] recherchesfichingdossings = ini.GetValues(lacibleduplugin, "Files&Folders");
                 for(int j = 0; j < recherchesfichingdossings.Length; j++) {
-                    if(Directory.Exists(recherchesfichingdossings[j])) { if(TabControl1TabPageFichiersProgressBar.Value == 100) { TabControl1TabPageFichiersProgressBar.Value = 0; } TabControl1TabPageFichiersProgressBar.PerformStep(); ScannerFichiersEtSousDossiers(recherchesfichingdossings[j]); }
+                    if(Directory.Exists(recherchesfichingdossings[j])) { MiseAJourFenêtre(delegate { if(TabControl1TabPageFichiersProgressBar.Value == 100) { TabControl1TabPageFichiersProgressBar.Value = 0; } TabControl1TabPageFichiersProgressBar.PerformStep(); }); ScannerFichiersEtSousDossiers(recherchesfichingdossings[j]); }
                 }
                 // Scan File
                 string[] recherchesfichings = ini.GetValues(lacibleduplugin, "File");
                 for(int j = 0; j < recherchesfichings.Length; j++) {
-                    if(File.Exists(recherchesfichings[j])) { if(TabControl1TabPageFichiersProgressBar.Value == 100) { TabControl1TabPageFichiersProgressBar.Value = 0; } TabControl1TabPageFichiersProgressBar.PerformStep(); ScannerUnFichier(recherchesfichings[j]); }
+                    if(File.Exists(recherchesfichings[j])) { MiseAJourFenêtre(delegate { if(TabControl1TabPageFichiersProgressBar.Value == 100) { TabControl1TabPageFichiersProgressBar.Value = 0; } TabControl1TabPageFichiersProgressBar.PerformStep(); }); ScannerUnFichier(recherchesfichings[j]); }
                 }
                 // Scan Data
                 string[] recherchesdonnees = ini.GetValues(lacibleduplugin, "Data");
@@ -378,7 +381,7 @@ namespace MultiCleaner {
                                 if(section.TrimStart(new char[0]).Length != 0) {
                                     string cle = recherchesdonnees[j].Substring(motcle2 + 25);
                                     if(cle.TrimStart(new char[0]).Length != 0) {
-                                        if(File.Exists(chemin)) { if(TabControl1TabPageFichiersProgressBar.Value == 100) { TabControl1TabPageFichiersProgressBar.Value = 0; } TabControl1TabPageFichiersProgressBar.PerformStep(); ScannerUneDonnée(chemin, section, cle); }
+                                        if(File.Exists(chemin)) { MiseAJourFenêtre(delegate { if(TabControl1TabPageFichiersProgressBar.Value == 100) { TabControl1TabPageFichiersProgressBar.Value = 0; } TabControl1TabPageFichiersProgressBar.PerformStep(); }); ScannerUneDonnée(chemin, section, cle); }
                                     }
                                 }
                             }
@@ -394,7 +397,7 @@ namespace MultiCleaner {
                         if(chemin.TrimStart(new char[0]).Length != 0) {
                             string nomouextension = recherchesfichingsunnomouuneextension[j].Substring(motcle + 25);
                             if(nomouextension.TrimStart(new char[0]).Length != 0) {
-                                if(Directory.Exists(chemin)) { if(TabControl1TabPageFichiersProgressBar.Value == 100) { TabControl1TabPageFichiersProgressBar.Value = 0; } TabControl1TabPageFichiersProgressBar.PerformStep(); ScannerFichiersParNomsOuExtensions(chemin, nomouextension); }
+                                if(Directory.Exists(chemin)) { MiseAJourFenêtre(delegate { if(TabControl1TabPageFichiersProgressBar.Value == 100) { TabControl1TabPageFichiersProgressBar.Value = 0; } TabControl1TabPageFichiersProgressBar.PerformStep(); }); ScannerFichiersParNomsOuExtensions(chemin, nomouextension); }
                             }
                         }
                     }
@@ -404,24 +407,26 @@ namespace MultiCleaner {
             // Sorting groups entries by path, so a folder's files and its subfolders appear
             // together.
             arrayfichiers.Sort();
-            TabControl1TabPageFichiersLabelDossiers.Text = nombredossiers.ToString();
-            TabControl1TabPageFichiersLabelFichiers.Text = nombrefichiers.ToString();
-            TabControl1TabPageFichiersLabelDonnées.Text = nombredonnées.ToString();
-            ConversionTaille();
-            // BeginUpdate and EndUpdate stop the list from redrawing after each added item.
-            TabControl1TabPageFichiersListBox.BeginUpdate();
-            for(int i = 0; i < arrayfichiers.Count; i++) {
-                TabControl1TabPageFichiersListBox.Items.Add(arrayfichiers[i]);
-            }
-            TabControl1TabPageFichiersListBox.EndUpdate();
-            // Clearing the list here means the next scan starts empty, so the duplicate checks
-            // only compare against the current scan.
-            arrayfichiers.Clear();
-            arrayfichiers.TrimToSize();
-            TabControl1TabPageFichiersProgressBar.Value = 0;
-            TabControl1TabPageFichiersBoutonArreter.Enabled = false;
-            TabControl1TabPageFichiersBoutonScanner.Enabled = true;
-            TabControl1TabPageFichiersBoutonNettoyer.Enabled = true;
+            MiseAJourFenêtre(delegate {
+                TabControl1TabPageFichiersLabelDossiers.Text = nombredossiers.ToString();
+                TabControl1TabPageFichiersLabelFichiers.Text = nombrefichiers.ToString();
+                TabControl1TabPageFichiersLabelDonnées.Text = nombredonnées.ToString();
+                ConversionTaille();
+                // BeginUpdate and EndUpdate stop the list from redrawing after each added item.
+                TabControl1TabPageFichiersListBox.BeginUpdate();
+                for(int i = 0; i < arrayfichiers.Count; i++) {
+                    TabControl1TabPageFichiersListBox.Items.Add(arrayfichiers[i]);
+                }
+                TabControl1TabPageFichiersListBox.EndUpdate();
+                // Clearing the list here means the next scan starts empty, so the duplicate checks
+                // only compare against the current scan.
+                arrayfichiers.Clear();
+                arrayfichiers.TrimToSize();
+                TabControl1TabPageFichiersProgressBar.Value = 0;
+                TabControl1TabPageFichiersBoutonArreter.Enabled = false;
+                TabControl1TabPageFichiersBoutonScanner.Enabled = true;
+                TabControl1TabPageFichiersBoutonNettoyer.Enabled = true;
+            });
         }
 
         /// <summary>

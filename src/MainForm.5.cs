@@ -11,17 +11,19 @@ namespace MultiCleaner
 	{
                 public void NettoyerFichiers()
                 {
-                        TabControl1TabPageFichiersBoutonScanner.Enabled = false;
-                        TabControl1TabPageFichiersBoutonNettoyer.Enabled = false;
-                        TabControl1TabPageFichiersLabelDossiers.Text = "";
-                        TabControl1TabPageFichiersLabelFichiers.Text = "";
-                        TabControl1TabPageFichiersLabelDonnées.Text = "";
-                        TabControl1TabPageFichiersLabelTaille.Text = "";
-                        nombredossiers = 0;
-                        nombrefichiers = 0;
-                        nombredonnées = 0;
-                        taillefichiersdonnées = 0;
-                        TabControl1TabPageFichiersListBox.Items.Clear();
+                        MiseAJourFenêtre(delegate {
+                                TabControl1TabPageFichiersBoutonScanner.Enabled = false;
+                                TabControl1TabPageFichiersBoutonNettoyer.Enabled = false;
+                                TabControl1TabPageFichiersLabelDossiers.Text = "";
+                                TabControl1TabPageFichiersLabelFichiers.Text = "";
+                                TabControl1TabPageFichiersLabelDonnées.Text = "";
+                                TabControl1TabPageFichiersLabelTaille.Text = "";
+                                nombredossiers = 0;
+                                nombrefichiers = 0;
+                                nombredonnées = 0;
+                                taillefichiersdonnées = 0;
+                                TabControl1TabPageFichiersListBox.Items.Clear();
+                        });
 
                         //On ouvre le fichier MultiCeaner.ini pour récupérer le pseudonyme du fichier de configuration
                         IniFile multiCleanerReadingIniFile = new IniFile();
@@ -56,11 +58,13 @@ namespace MultiCleaner
                                                 // so that it keeps moving no matter how many entries
                                                 // the plugins hold. It shows activity, not a
                                                 // fraction of the work.
-                                                if (TabControl1TabPageFichiersProgressBar.Value == 100)
-                                                {
-                                                        TabControl1TabPageFichiersProgressBar.Value = 0;
-                                                }
-                                                TabControl1TabPageFichiersProgressBar.PerformStep();
+                                                MiseAJourFenêtre(delegate {
+                                                        if (TabControl1TabPageFichiersProgressBar.Value == 100)
+                                                        {
+                                                                TabControl1TabPageFichiersProgressBar.Value = 0;
+                                                        }
+                                                        TabControl1TabPageFichiersProgressBar.PerformStep();
+                                                });
                                                 // Only the contents are removed. The listed folder
                                                 // itself always stays in place.
                                                 NettoyerFichiersEtSousDossiers(pluginfileselements_filesandfolders[j]);
@@ -72,11 +76,13 @@ namespace MultiCleaner
                                 {
                                         if (System.IO.File.Exists(pluginfileselements_file[j]))
                                         {
-                                                if (TabControl1TabPageFichiersProgressBar.Value == 100)
-                                                {
-                                                        TabControl1TabPageFichiersProgressBar.Value = 0;
-                                                }
-                                                TabControl1TabPageFichiersProgressBar.PerformStep();
+                                                MiseAJourFenêtre(delegate {
+                                                        if (TabControl1TabPageFichiersProgressBar.Value == 100)
+                                                        {
+                                                                TabControl1TabPageFichiersProgressBar.Value = 0;
+                                                        }
+                                                        TabControl1TabPageFichiersProgressBar.PerformStep();
+                                                });
                                                 NettoyerUnFichier(pluginfileselements_file[j]);
                                         }
                                 }
@@ -122,11 +128,13 @@ namespace MultiCleaner
                                                                                 // settled later by NettoyerUneDonnée.
                                                                                 if (System.IO.File.Exists(part1))
                                                                                 {
-                                                                                        if (TabControl1TabPageFichiersProgressBar.Value == 100)
-                                                                                        {
-                                                                                                TabControl1TabPageFichiersProgressBar.Value = 0;
-                                                                                        }
-                                                                                        TabControl1TabPageFichiersProgressBar.PerformStep();
+                                                                                        MiseAJourFenêtre(delegate {
+                                                                                                if (TabControl1TabPageFichiersProgressBar.Value == 100)
+                                                                                                {
+                                                                                                        TabControl1TabPageFichiersProgressBar.Value = 0;
+                                                                                                }
+                                                                                                TabControl1TabPageFichiersProgressBar.PerformStep();
+                                                                                        });
                                                                                         NettoyerUneDonnée(part1, part2, part3);
                                                                                 }
                                                                         }
@@ -156,11 +164,13 @@ namespace MultiCleaner
                                                                 // this folder and, by recursion, to every subfolder.
                                                                 if (System.IO.Directory.Exists(part1))
                                                                 {
-                                                                        if (TabControl1TabPageFichiersProgressBar.Value == 100)
-                                                                        {
-                                                                                TabControl1TabPageFichiersProgressBar.Value = 0;
-                                                                        }
-                                                                        TabControl1TabPageFichiersProgressBar.PerformStep();
+                                                                        MiseAJourFenêtre(delegate {
+                                                                                if (TabControl1TabPageFichiersProgressBar.Value == 100)
+                                                                                {
+                                                                                        TabControl1TabPageFichiersProgressBar.Value = 0;
+                                                                                }
+                                                                                TabControl1TabPageFichiersProgressBar.PerformStep();
+                                                                        });
                                                                         NettoyerFichiersParNomOuExtension(part1, part2);
                                                                 }
                                                         }
@@ -647,15 +657,17 @@ namespace MultiCleaner
                 //Scanner le registre
                 public void ScannerRegistre()
                 {
-                        TabControl1TabPageRegistreBoutonScanner.Enabled = false;
-                        TabControl1TabPageRegistreBoutonNettoyer.Enabled = false;
-                        TabControl1TabPageRegistreLabelClés.Text = "";
-                        TabControl1TabPageRegistreLabelValeurs.Text = "";
-                        // Counters and the list are reset here. Each run starts from zero, and
-                        // arrayregistre is emptied at the end of the previous run or by Stop.
-                        nombreclés=0;
-                        nombrevaleurs=0;
-                        TabControl1TabPageRegistreListBox.Items.Clear();
+                        MiseAJourFenêtre(delegate {
+                                TabControl1TabPageRegistreBoutonScanner.Enabled = false;
+                                TabControl1TabPageRegistreBoutonNettoyer.Enabled = false;
+                                TabControl1TabPageRegistreLabelClés.Text = "";
+                                TabControl1TabPageRegistreLabelValeurs.Text = "";
+                                // Counters and the list are reset here. Each run starts from zero, and
+                                // arrayregistre is emptied at the end of the previous run or by Stop.
+                                nombreclés=0;
+                                nombrevaleurs=0;
+                                TabControl1TabPageRegistreListBox.Items.Clear();
+                        });
 
                         //On ouvre le fichier MultiCeaner.ini pour récupérer le pseudonyme du fichier de configuration
                         IniFile multiCleanerReadingIniFile = new IniFile();
@@ -680,11 +692,13 @@ namespace MultiCleaner
                                 //On lis chaque élément de type Values&SubKeys
                                 for (int j = 0; j < pluginfileselements_valuesandsubkeys.Length; j++)
                                 {
-                                        if (TabControl1TabPageRegistreProgressBar.Value == 100)
-                                        {
-                                                TabControl1TabPageRegistreProgressBar.Value = 0;
-                                        }
-                                        TabControl1TabPageRegistreProgressBar.PerformStep();
+                                        MiseAJourFenêtre(delegate {
+                                                if (TabControl1TabPageRegistreProgressBar.Value == 100)
+                                                {
+                                                        TabControl1TabPageRegistreProgressBar.Value = 0;
+                                                }
+                                                TabControl1TabPageRegistreProgressBar.PerformStep();
+                                        });
                                         ScannerValeursEtSousClés(pluginfileselements_valuesandsubkeys[j]);
                                 }
 
@@ -703,11 +717,13 @@ namespace MultiCleaner
                                                         string part2=pluginfileselements_value[j].Substring(index + 25);
                                                         if (part2.TrimStart(null).Length != 0)
                                                         {
-                                                                if (TabControl1TabPageRegistreProgressBar.Value == 100)
-                                                                {
-                                                                        TabControl1TabPageRegistreProgressBar.Value = 0;
-                                                                }
-                                                                TabControl1TabPageRegistreProgressBar.PerformStep();
+                                                                MiseAJourFenêtre(delegate {
+                                                                        if (TabControl1TabPageRegistreProgressBar.Value == 100)
+                                                                        {
+                                                                                TabControl1TabPageRegistreProgressBar.Value = 0;
+                                                                        }
+                                                                        TabControl1TabPageRegistreProgressBar.PerformStep();
+                                                                });
                                                                 ScannerUneValeur(part1, part2);
                                                         }
                                                 }
@@ -719,22 +735,24 @@ namespace MultiCleaner
                         // Sorting makes each key sit right before its own subkeys and values in
                         // the list.
                         arrayregistre.Sort();
-                        TabControl1TabPageRegistreLabelClés.Text = nombreclés.ToString();
-                        TabControl1TabPageRegistreLabelValeurs.Text = nombrevaleurs.ToString();
-                        TabControl1TabPageRegistreListBox.BeginUpdate();
-                        for (int i = 0; i < arrayregistre.Count; i++)
-                        {
-                                TabControl1TabPageRegistreListBox.Items.Add(arrayregistre[i]);
-                        }
-                        TabControl1TabPageRegistreListBox.EndUpdate();
-                        // The collection is emptied after filling the list, so the next scan's
-                        // duplicate checks do not see old entries.
-                        arrayregistre.Clear();
-                        arrayregistre.TrimToSize();
-                        TabControl1TabPageRegistreProgressBar.Value = 0;
-                        TabControl1TabPageRegistreBoutonArreter.Enabled = false;
-                        TabControl1TabPageRegistreBoutonScanner.Enabled = true;
-                        TabControl1TabPageRegistreBoutonNettoyer.Enabled = true;
+                        MiseAJourFenêtre(delegate {
+                                TabControl1TabPageRegistreLabelClés.Text = nombreclés.ToString();
+                                TabControl1TabPageRegistreLabelValeurs.Text = nombrevaleurs.ToString();
+                                TabControl1TabPageRegistreListBox.BeginUpdate();
+                                for (int i = 0; i < arrayregistre.Count; i++)
+                                {
+                                        TabControl1TabPageRegistreListBox.Items.Add(arrayregistre[i]);
+                                }
+                                TabControl1TabPageRegistreListBox.EndUpdate();
+                                // The collection is emptied after filling the list, so the next scan's
+                                // duplicate checks do not see old entries.
+                                arrayregistre.Clear();
+                                arrayregistre.TrimToSize();
+                                TabControl1TabPageRegistreProgressBar.Value = 0;
+                                TabControl1TabPageRegistreBoutonArreter.Enabled = false;
+                                TabControl1TabPageRegistreBoutonScanner.Enabled = true;
+                                TabControl1TabPageRegistreBoutonNettoyer.Enabled = true;
+                        });
                 }
 
                 //Scanner les valeurs et sous-clés
@@ -1101,13 +1119,15 @@ namespace MultiCleaner
                 {
                         // The buttons are disabled for the whole run. ScannerRegistre at the end
                         // turns them back on.
-                        TabControl1TabPageRegistreBoutonScanner.Enabled = false;
-                        TabControl1TabPageRegistreBoutonNettoyer.Enabled = false;
-                        TabControl1TabPageRegistreLabelClés.Text = "";
-                        TabControl1TabPageRegistreLabelValeurs.Text = "";
-                        nombreclés = 0;
-                        nombrevaleurs = 0;
-                        TabControl1TabPageRegistreListBox.Items.Clear();
+                        MiseAJourFenêtre(delegate {
+                                TabControl1TabPageRegistreBoutonScanner.Enabled = false;
+                                TabControl1TabPageRegistreBoutonNettoyer.Enabled = false;
+                                TabControl1TabPageRegistreLabelClés.Text = "";
+                                TabControl1TabPageRegistreLabelValeurs.Text = "";
+                                nombreclés = 0;
+                                nombrevaleurs = 0;
+                                TabControl1TabPageRegistreListBox.Items.Clear();
+                        });
 
                         //On ouvre le fichier MultiCeaner.ini pour récupérer le pseudonyme du fichier de configuration
                         IniFile multiCleanerReadingIniFile = new IniFile();
@@ -1132,11 +1152,13 @@ namespace MultiCleaner
                                 //On lis chaque élément de type Values&SubKeys
                                 for (int j = 0; j < pluginfileselements_valuesandsubkeys.Length; j++)
                                 {
-                                        if (TabControl1TabPageRegistreProgressBar.Value == 100)
-                                        {
-                                                TabControl1TabPageRegistreProgressBar.Value = 0;
-                                        }
-                                        TabControl1TabPageRegistreProgressBar.PerformStep();
+                                        MiseAJourFenêtre(delegate {
+                                                if (TabControl1TabPageRegistreProgressBar.Value == 100)
+                                                {
+                                                        TabControl1TabPageRegistreProgressBar.Value = 0;
+                                                }
+                                                TabControl1TabPageRegistreProgressBar.PerformStep();
+                                        });
                                         NettoyerValeursEtSousClés(pluginfileselements_valuesandsubkeys[j]);
                                 }
 
@@ -1152,11 +1174,13 @@ namespace MultiCleaner
                                                         string part2 = pluginfileselements_value[j].Substring(index + 25);
                                                         if (part2.TrimStart(null).Length != 0)
                                                         {
-                                                                if (TabControl1TabPageRegistreProgressBar.Value == 100)
-                                                                {
-                                                                        TabControl1TabPageRegistreProgressBar.Value = 0;
-                                                                }
-                                                                TabControl1TabPageRegistreProgressBar.PerformStep();
+                                                                MiseAJourFenêtre(delegate {
+                                                                        if (TabControl1TabPageRegistreProgressBar.Value == 100)
+                                                                        {
+                                                                                TabControl1TabPageRegistreProgressBar.Value = 0;
+                                                                        }
+                                                                        TabControl1TabPageRegistreProgressBar.PerformStep();
+                                                                });
                                                                 // NettoyerUneValeur removes a single named value.
                                                                 // The key and its other values stay.
                                                                 NettoyerUneValeur(part1, part2);

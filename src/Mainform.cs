@@ -230,6 +230,23 @@ namespace MultiCleaner
 			InitializeComponent();
 		}
 		
+		/// <summary>
+		/// The scan and clean threads change the window's controls through this method: the change
+		/// runs on the thread that owns them while the caller waits. A change still waiting when
+		/// Arrêter aborts its thread is dropped, so that it cannot undo the reset of the page.
+		/// </summary>
+		public void MiseAJourFenêtre(MethodInvoker miseajour)
+		{
+			Thread appelant = Thread.CurrentThread;
+			Invoke((MethodInvoker)delegate
+			{
+				if((appelant.ThreadState & (ThreadState.AbortRequested | ThreadState.Aborted)) == 0)
+				{
+					miseajour();
+				}
+			});
+		}
+		
 		public void MainFormLoad(object sender, EventArgs e)
 		{
 			//Scanner la clé pour savoir si le démarrage automatique est activé

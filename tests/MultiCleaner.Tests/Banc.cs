@@ -52,6 +52,25 @@ namespace MultiCleaner.Tests
 			return Fenetre;
 		}
 
+		/// <summary>Waits for a scan or clean thread while the window handles what it is sent.</summary>
+		public void Attendre(System.Threading.Thread fil)
+		{
+			while (!fil.Join(10)) Application.DoEvents();
+		}
+
+		/// <summary>Runs a scan or clean on a thread of its own, as its button does, with the check of
+		/// cross-thread calls that .NET makes under a debugger; returns what the thread threw.</summary>
+		public Exception Fil(System.Threading.ThreadStart travail)
+		{
+			Exception erreur = null;
+			var fil = new System.Threading.Thread(() => { try { travail(); } catch (Exception e) { erreur = e; } });
+			fil.SetApartmentState(System.Threading.ApartmentState.STA);
+			Control.CheckForIllegalCrossThreadCalls = true;
+			try { fil.Start(); Attendre(fil); }
+			finally { Control.CheckForIllegalCrossThreadCalls = false; }
+			return erreur;
+		}
+
 		/// <summary>Runs the action, closing each message box it shows; returns how many it showed.</summary>
 		public int Messages(Action action)
 		{

@@ -45,12 +45,17 @@ namespace MultiCleaner.Tests
 				Preparer(banc);
 				var f = banc.Demarrer();
 				f.TabControl1TabPageGlobalBoutonScannerClick(null, null);
-				f.TG.Join();
+				banc.Attendre(f.TG);
 				Assert.Equal(new[] {
 					new[] { "Essai", "6", "30 Oc" },
 					new[] { "Windows_Corbeille", "n/a", "n/a" },
 					new[] { "" },
 					new[] { "Total", "6", "30 Oc" } }, Lignes(f.TabControl1TabPageGlobalListView));
+
+				// A profile without its Windows keys scans its plugins alone.
+				banc.Ecrire("Config Files/Défaut.cfg", "[Plugins]\n1=Essai\n");
+				Assert.Null(banc.Fil(f.ScannerGlobal));
+				Assert.Equal(new[] { new[] { "Essai", "6", "30 Oc" } }, Lignes(f.TabControl1TabPageGlobalListView));
 			}
 		}
 
@@ -64,8 +69,7 @@ namespace MultiCleaner.Tests
 				clé.Close();
 				Preparer(banc, "[Values&SubKeys]\n1=HKEY_CURRENT_USER\\Software\\MCGlobal\n");
 				var f = banc.Demarrer();
-				f.TabControl1TabPageGlobalBoutonNettoyerClick(null, null);
-				f.TG.Join();
+				Assert.Null(banc.Fil(f.NettoyerGlobal));
 
 				Assert.Empty(Directory.GetFileSystemEntries(banc.Chemin("cible/dossier")));
 				Assert.False(File.Exists(banc.Chemin("cible/seul.txt")));
@@ -73,7 +77,7 @@ namespace MultiCleaner.Tests
 				Assert.True(File.Exists(banc.Chemin("cible/motif/y.log")));
 				Assert.Equal("[S]\nL=garde\n", banc.Lire("cible/réglages.ini"));
 				Assert.Empty(Registry.CurrentUser.OpenSubKey(@"Software\MCGlobal").GetSubKeyNames());
-				Assert.Equal(new[] { "Essai", "0", "0 Oc" }, Lignes(f.TabControl1TabPageGlobalListView)[0]);
+				Assert.Contains(new[] { "Essai", "0", "0 Oc" }, Lignes(f.TabControl1TabPageGlobalListView));
 			}
 		}
 
@@ -84,12 +88,14 @@ namespace MultiCleaner.Tests
 			{
 				Preparer(banc);
 				var f = banc.Demarrer();
-				f.ScannerFichiers();
+				f.TabControl1.SelectedTab = f.tabPage2;
+				Application.DoEvents();
+				Assert.Null(banc.Fil(f.ScannerFichiers));
 				Assert.Equal(new[] { "1", "4", "1", "30 Oc" }, Compteurs(f));
 				Assert.Equal(new[] { "cible/dossier/a.txt", "cible/dossier/b.txt", "cible/dossier/sous", "cible/motif/x.tmp", "cible/réglages.ini [Data] K=vv", "cible/seul.txt" }.Select(banc.Chemin),
 					f.TabControl1TabPageFichiersListBox.Items.Cast<string>());
 
-				f.NettoyerFichiers();
+				Assert.Null(banc.Fil(f.NettoyerFichiers));
 				Assert.Equal(new[] { "0", "0", "0", "0 Oc" }, Compteurs(f));
 				Assert.Empty(f.TabControl1TabPageFichiersListBox.Items);
 				Assert.True(Directory.Exists(banc.Chemin("cible/dossier")));

@@ -38,7 +38,9 @@ namespace MultiCleaner.Tests
 				Plugin(banc, "[Values&SubKeys]\n1=HKEY_CURRENT_USER\\Software\\MCReg\\A\n2=HKEY_CURRENT_USER\\Software\\MCReg\\Valeurs\n[Value]\n1=HKEY_CURRENT_USER\\Software\\MCReg" + Sep + "v1\n");
 				var f = banc.Demarrer();
 
-				f.ScannerRegistre();
+				f.TabControl1.SelectedTab = f.tabPage3;
+				System.Windows.Forms.Application.DoEvents();
+				Assert.Null(banc.Fil(f.ScannerRegistre));
 				Assert.Equal(new[] { "1", "4" }, Compteurs(f));
 				Assert.Equal(new[] {
 					@"HKEY_CURRENT_USER\Software\MCReg [Value] v1",
@@ -47,7 +49,7 @@ namespace MultiCleaner.Tests
 					@"HKEY_CURRENT_USER\Software\MCReg\Valeurs [Value] Autre",
 					@"HKEY_CURRENT_USER\Software\MCReg\Valeurs [Value] Nom" }, f.TabControl1TabPageRegistreListBox.Items.Cast<string>());
 
-				f.NettoyerRegistre();
+				Assert.Null(banc.Fil(f.NettoyerRegistre));
 				Assert.Equal(new[] { "0", "0" }, Compteurs(f));
 				var reste = Registry.CurrentUser.OpenSubKey(@"Software\MCReg");
 				Assert.Equal(new[] { "v2" }, reste.GetValueNames());
@@ -72,12 +74,12 @@ namespace MultiCleaner.Tests
 				var f = banc.Demarrer();
 
 				f.TabControl1TabPageRegistreBoutonScannerClick(null, null);
-				while (f.arrayregistre.Count < 100) Thread.Sleep(1);
+				while (f.arrayregistre.Count < 100) System.Windows.Forms.Application.DoEvents();
 				f.TabControl1TabPageRegistreBoutonArreterClick(null, null);
 				Assert.Equal(new[] { "", "" }, Compteurs(f));
 
 				f.TabControl1TabPageRegistreBoutonScannerClick(null, null);
-				f.TR.Join();
+				banc.Attendre(f.TR);
 				Assert.Equal(new[] { "400", "400" }, Compteurs(f));
 				Assert.Equal(800, f.TabControl1TabPageRegistreListBox.Items.Count);
 			}

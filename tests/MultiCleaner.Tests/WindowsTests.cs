@@ -39,7 +39,7 @@ namespace MultiCleaner.Tests
 				Clipboard.SetText("copié");
 
 				f.TabControl1TabPageGlobalBoutonNettoyerClick(null, null);
-				f.TG.Join();
+				banc.Attendre(f.TG);
 
 				Assert.Empty(Directory.GetFileSystemEntries(Path.Combine(corbeille, "files")));
 				Assert.Empty(Directory.GetFileSystemEntries(Path.Combine(corbeille, "info")));
