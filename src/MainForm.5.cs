@@ -455,33 +455,38 @@ namespace MultiCleaner
 
                         //Sélection registre local
                         RegistryKey rcl = Registry.LocalMachine;
-                        //Accès à Session Manager
-                        RegistryKey sm = rcl.OpenSubKey(@"SYSTEM\CurrentControlSet\Control\Session Manager", true);
+                        RegistryKey sm = null;
                         
                         //Empêcher le plantage si aucun élément trouvé
                         try
                         {
-                                // When the value is missing, GetValue returns null and the foreach
+                                //Accès à Session Manager
+                                sm = rcl.OpenSubKey(@"SYSTEM\CurrentControlSet\Control\Session Manager", true);
+                                // When the value is missing, GetValue returns null and the Join
                                 // throws. The same happens when the key could not be opened for
-                                // writing and sm is null. Either way the catch leaves arraypfro
-                                // empty, and only the new path is added.
-                                string[] pfro = (string[])sm.GetValue("PendingFileRenameOperations");
-                                foreach (string entrée in pfro)
+                                // writing: sm is null, or opening it threw for lack of rights.
+                                // Either way the catch leaves arraypfro empty, and only the new
+                                // path is added.
+                                // The entries go in pairs: a source, then its destination, empty
+                                // for a deletion. Windows splits at the "\0" written inside each
+                                // pair below, Mono's registry keeps it in the string: joining and
+                                // splitting again gives the same list either way.
+                                string[] pfro = String.Join("\0", (string[])sm.GetValue("PendingFileRenameOperations")).Split('\0');
+                                for (int n = 0; n < pfro.Length; n += 2)
                                 {
-                                        // Windows splits off the "\0" written after each entry below
-                                        // (the empty destination); Mono's registry keeps it on the entry.
-                                        string element = entrée.TrimEnd('\0');
-                                        // The Length >= 4 test drops the empty halves of the pairs
-                                        // read back, and anything too short to carry the "\??\"
-                                        // prefix. Contains keeps an entry from being listed twice
-                                        // when the value already holds it.
-                                        if ((element.Length >= 4) && (!(arraypfro.Contains(element))))
+                                        // The pair stays whole, so that another program's pending
+                                        // rename is not turned into a deletion of its source.
+                                        string element = pfro[n] + "\0" + (n + 1 < pfro.Length ? pfro[n + 1] : "");
+                                        // The Length >= 4 test drops anything too short to carry
+                                        // the "\??\" prefix. Contains keeps an entry from being
+                                        // listed twice when the value already holds it.
+                                        if ((pfro[n].Length >= 4) && (!(arraypfro.Contains(element))))
                                         {
                                                 // Substring(4) strips the "\??\" prefix. An existing
-                                                // entry is kept only while its target still exists
+                                                // entry is kept only while its source still exists
                                                 // on disk, so entries already done by an earlier
                                                 // restart are dropped when the value is rewritten.
-                                                if ((System.IO.File.Exists(element.Substring(4))) || (System.IO.Directory.Exists(element.Substring(4))))
+                                                if ((System.IO.File.Exists(pfro[n].Substring(4))) || (System.IO.Directory.Exists(pfro[n].Substring(4))))
                                                 {
                                                         arraypfro.Add(element);
                                                 }
@@ -495,10 +500,11 @@ namespace MultiCleaner
 
                         // The "\??\" prefix is the native path form this value expects. Building
                         // it the same way here and when reading back keeps Contains and
-                        // Substring(4) consistent.
-                        if (!(arraypfro.Contains(@"\??\" + chemin)))
+                        // Substring(4) consistent. The empty destination after the "\0" asks for
+                        // a deletion.
+                        if (!(arraypfro.Contains(@"\??\" + chemin + "\0")))
                         {
-                                arraypfro.Add(@"\??\" + chemin);
+                                arraypfro.Add(@"\??\" + chemin + "\0");
                         }
 
                         //Ordre alphabétique
@@ -509,7 +515,7 @@ namespace MultiCleaner
                         string[] updatedpfro=new string[arraypfro.Count];
                         for (int i = 0; i < arraypfro.Count; i++)
                         {
-                                updatedpfro.SetValue(arraypfro[i] + "\0", i);
+                                updatedpfro.SetValue(arraypfro[i], i);
                         }
 
                         try
@@ -521,6 +527,10 @@ namespace MultiCleaner
                         }
                         catch
                         {
+                        }
+                        finally
+                        {
+                                if (sm != null) sm.Close();
                         }
 
                         //Libérer les ressources allouées à des Array devenus inutiles

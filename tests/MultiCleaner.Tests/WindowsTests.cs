@@ -15,7 +15,7 @@ namespace MultiCleaner.Tests
 		static string[] EntréesPFRO()
 		{
 			var valeur = (string[])Registry.LocalMachine.OpenSubKey(SessionManager).GetValue("PendingFileRenameOperations", new string[0]);
-			return valeur.Select(s => s.TrimEnd('\0')).Where(s => s.Length != 0).ToArray();
+			return string.Join("\0", valeur).Split('\0').Where(s => s.Length != 0).ToArray();
 		}
 
 		static void PosePFRO(params string[] entrées)
@@ -94,13 +94,16 @@ namespace MultiCleaner.Tests
 			using (var banc = new Banc())
 			{
 				banc.Ecrire("garde.txt", "");
-				PosePFRO(@"\??\" + banc.Chemin("garde.txt"), "", @"\??\" + banc.Chemin("disparu.txt"), "");
+				banc.Ecrire("nouveau.txt", "");
+				// Another program's rename of nouveau.txt to cible.txt stays a rename.
+				PosePFRO(@"\??\" + banc.Chemin("garde.txt"), "", @"\??\" + banc.Chemin("disparu.txt"), "", @"\??\" + banc.Chemin("nouveau.txt"), @"!\??\" + banc.Chemin("cible.txt"));
 				var f = banc.Demarrer();
 				f.AjouterPFRO(banc.Chemin("verrouillé.txt"));
-				Assert.Equal(new[] { @"\??\" + banc.Chemin("verrouillé.txt"), @"\??\" + banc.Chemin("garde.txt") }, EntréesPFRO());
+				var renommage = new[] { @"\??\" + banc.Chemin("nouveau.txt"), @"!\??\" + banc.Chemin("cible.txt") };
+				Assert.Equal(new[] { @"\??\" + banc.Chemin("verrouillé.txt") }.Concat(renommage).Concat(new[] { @"\??\" + banc.Chemin("garde.txt") }), EntréesPFRO());
 				banc.Ecrire("verrouillé.txt", "");
 				f.AjouterPFRO(banc.Chemin("autre"));
-				Assert.Equal(new[] { @"\??\" + banc.Chemin("verrouillé.txt"), @"\??\" + banc.Chemin("garde.txt"), @"\??\" + banc.Chemin("autre") }, EntréesPFRO());
+				Assert.Equal(new[] { @"\??\" + banc.Chemin("verrouillé.txt") }.Concat(renommage).Concat(new[] { @"\??\" + banc.Chemin("garde.txt"), @"\??\" + banc.Chemin("autre") }), EntréesPFRO());
 			}
 		}
 	}
