@@ -19,11 +19,12 @@ namespace MultiCleaner {
             // still shows it when English is selected.
             if (InstanceMainForm.TabControl1TabPageOptionsGénéralComboBoxLangue.SelectedItem.ToString() == "English") Text = " PendingFileRenameOperations List";
 
-            // A missing key or value throws inside this block and leaves the list empty.
+            // A missing key throws inside this block and leaves the list empty; a missing value
+            // reads as no entries.
             try {
                 RegistryKey rk = Registry.LocalMachine;
                 RegistryKey sk11 = rk.OpenSubKey(@"SYSTEM\CurrentControlSet\Control\Session Manager");
-                String[] a = (String[])sk11.GetValue("PendingFileRenameOperations");
+                String[] a = (String[])sk11.GetValue("PendingFileRenameOperations", new String[0]);
                 foreach (String p in a) {
                     // Drops the four-character path prefix; empty strings, such as the blank
                     // destination of a queued deletion, are skipped.
