@@ -782,7 +782,7 @@ namespace MultiCleaner
 				try{
 					string[] f = Directory.GetFiles(chemin, nomouextension);
 					for(int h=0; h < f.Length; h++){
-						if(!arrayglobal.Contains(f[h])){
+						if(!arrayglobal.Contains(f[h]) && !ExtensionPlusLongue(f[h], nomouextension)){
 							
 							nombreitems = nombreitems + 1;
 							nombreitemstotal = nombreitemstotal + 1;

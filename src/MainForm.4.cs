@@ -473,7 +473,7 @@ namespace MultiCleaner {
         /// </summary>
         public void ScannerFichiersParNomsOuExtensions(string chemin, string nomouextension) {
             try { string[] tempo = Directory.GetFiles(chemin, nomouextension);
-                  for(int i = 0; i < tempo.Length; i++) { if(!arrayfichiers.Contains(tempo[i])) { nombrefichiers++; taillefichiersdonnées = taillefichiersdonnées + TailleUnFichier(tempo[i]); arrayfichiers.Add(tempo[i]); } } } catch { }
+                  for(int i = 0; i < tempo.Length; i++) { if(!arrayfichiers.Contains(tempo[i]) && !ExtensionPlusLongue(tempo[i], nomouextension)) { nombrefichiers++; taillefichiersdonnées = taillefichiersdonnées + TailleUnFichier(tempo[i]); arrayfichiers.Add(tempo[i]); } } } catch { }
             try { string[] tempo = Directory.GetDirectories(chemin);
                   for(int i = 0; i < tempo.Length; i++) { ScannerFichiersParNomsOuExtensions(tempo[i], nomouextension); } } catch { }
         }

@@ -340,6 +340,16 @@ namespace MultiCleaner
                         }
                 }
 
+                /// <summary>
+                /// Directory.GetFiles matches a three-letter extension with longer ones too: "*.htm"
+                /// also gives "a.html". True for such a file, which the pattern does not name.
+                /// </summary>
+                public bool ExtensionPlusLongue(string fichier, string nomouextension)
+                {
+                        string extension = System.IO.Path.GetExtension(nomouextension);
+                        return extension.Length == 4 && extension.IndexOfAny(new char[] { '*', '?' }) == -1 && !String.Equals(System.IO.Path.GetExtension(fichier), extension, StringComparison.OrdinalIgnoreCase);
+                }
+
                 //Nettoyer les fichiers par nom ou extension
                 public void NettoyerFichiersParNomOuExtension(string chemin, string nomouextension)
                 {
@@ -351,6 +361,10 @@ namespace MultiCleaner
                                 string[] fichiers = System.IO.Directory.GetFiles(chemin, nomouextension);
                                 for (int i = 0; i < fichiers.Length; i++)
                                 {
+                                        if (ExtensionPlusLongue(fichiers[i], nomouextension))
+                                        {
+                                                continue;
+                                        }
                                         try
                                         {
                                                 System.IO.File.Delete(fichiers[i]);
