@@ -601,26 +601,38 @@ namespace MultiCleaner
 		TabControl1TabPageGlobalListView.EndUpdate();
 		TabControl1TabPageGlobalListView.BeginUpdate();
 		IniFile myIni = new IniFile();
-		// The list is rebuilt from the profile last recorded in the main ini by ChargerFDC. These
-		// labels are always the French ones, whatever language is selected.
+		// The list is rebuilt from the profile last recorded in the main ini by ChargerFDC, with
+		// the same labels in the selected language.
 		string fichier = myIni.GetValue(mcini,"MultiCleaner","Config File");
 		string fichiercfg = dirpath+"\\Config Files\\"+fichier+".cfg";
 		string winrecyclebin = myIni.GetValue(fichiercfg,"Windows","Recycle Bin");
 		if (winrecyclebin == "1")
 		{
 			ListViewItem lvi = new ListViewItem("Windows_Corbeille");
+			if(TabControl1TabPageOptionsGénéralComboBoxLangue.SelectedItem.ToString() == "English")
+			{
+				lvi = new ListViewItem("Windows_Recycle Bin");
+			}
 			TabControl1TabPageGlobalListView.Items.Add(lvi);
 		}
 		string winpagingfile = myIni.GetValue(fichiercfg,"Windows","Paging File");
 		if (winpagingfile == "1")
 		{
 			ListViewItem lvi = new ListViewItem("Windows_Fichier de pagination");
+			if(TabControl1TabPageOptionsGénéralComboBoxLangue.SelectedItem.ToString() == "English")
+			{
+				lvi = new ListViewItem("Windows_Paging File");
+			}
 			TabControl1TabPageGlobalListView.Items.Add(lvi);
 		}
 		string winclipboard = myIni.GetValue(fichiercfg,"Windows","Clipboard");
 		if (winclipboard == "1")
 		{
 			ListViewItem lvi = new ListViewItem("Windows_Presse-papiers");
+			if(TabControl1TabPageOptionsGénéralComboBoxLangue.SelectedItem.ToString() == "English")
+			{
+				lvi = new ListViewItem("Windows_Clipboard");
+			}
 			TabControl1TabPageGlobalListView.Items.Add(lvi);
 		}
 		string[] pluginsdispo = myIni.GetValues(fichiercfg,"Plugins");

@@ -266,9 +266,9 @@ namespace MultiCleaner {
         public void FichierDePagination() {
             // This needs write access to HKEY_LOCAL_MACHINE. If that access is missing, or the key
             // does not exist, the catch drops the change without any message. Only ControlSet001
-            // is written.
+            // is written. The key is closed whether or not SetValue succeeds.
             try { RegistryKey HKEY_LOCAL_MACHINE = Registry.LocalMachine;
-                  RegistryKey key1 = HKEY_LOCAL_MACHINE.OpenSubKey("SYSTEM\\ControlSet001\\Control\\Session Manager\\Memory Management", true); key1.SetValue("ClearPageFileAtShutdown", "1", RegistryValueKind.DWord); } catch { }
+                  using(RegistryKey key1 = HKEY_LOCAL_MACHINE.OpenSubKey("SYSTEM\\ControlSet001\\Control\\Session Manager\\Memory Management", true)) { key1.SetValue("ClearPageFileAtShutdown", "1", RegistryValueKind.DWord); } } catch { }
         }
 
         public void ViderPressePapiers() {

@@ -247,8 +247,9 @@ namespace MultiCleaner
                                                 // This fallback clears attributes and deletes file
                                                 // by file through the whole subtree, queueing locked
                                                 // files. Afterwards a second recursive delete can
-                                                // succeed on what remains.
-                                                SupprimerLesFichiers(dossiers[i]);
+                                                // succeed on what remains. A subfolder it cannot
+                                                // read stops it, but not this loop.
+                                                try { SupprimerLesFichiers(dossiers[i]); } catch { }
                                                 try
                                                 {
                                                         System.IO.Directory.Delete(dossiers[i], true);
@@ -265,10 +266,10 @@ namespace MultiCleaner
                                                 // SupprimerLesFichiers.
                                                 AjouterPFRO(dossiers[i]);
                                                 // SupprimerLesFichiers and SupprimerLesDossiers have
-                                                // no catch of their own. An exception from them ends
-                                                // this loop, leaving the remaining subfolders
-                                                // untouched.
-                                                SupprimerLesDossiers(dossiers[i]);
+                                                // no catch of their own. Their exceptions are caught
+                                                // here, so the remaining subfolders are still
+                                                // cleaned.
+                                                try { SupprimerLesDossiers(dossiers[i]); } catch { }
                                         }
                                 }
                         }

@@ -262,6 +262,9 @@ namespace MultiCleaner
                     TabControl1TabPagePressePapiersLabelAutre.Text = "Image";
                     TabControl1TabPagePressePapiersPanel.Visible = true;
                     TabControl1TabPagePressePapiersPanelPictureBox.Visible = true;
+                    // The previous scan's bitmap is released before it is replaced, unless the
+                    // clipboard handed back the same one.
+                    if (TabControl1TabPagePressePapiersPanelPictureBox.Image != null && TabControl1TabPagePressePapiersPanelPictureBox.Image != image) TabControl1TabPagePressePapiersPanelPictureBox.Image.Dispose();
                     TabControl1TabPagePressePapiersPanelPictureBox.Image = image;
                 }
             }

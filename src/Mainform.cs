@@ -269,6 +269,7 @@ namespace MultiCleaner
 						break;
 					}
 				}
+				registryrun.Close();
 			}
 			catch
 			{
