@@ -233,18 +233,25 @@ namespace MultiCleaner
 		/// <summary>
 		/// The scan and clean threads change the window's controls through this method: the change
 		/// runs on the thread that owns them while the caller waits. A change still waiting when
-		/// Arrêter aborts its thread is dropped, so that it cannot undo the reset of the page.
+		/// Arrêter aborts its thread is dropped, so that it cannot undo the reset of the page. Once
+		/// the window is closed, the run goes on without showing anything.
 		/// </summary>
 		public void MiseAJourFenêtre(MethodInvoker miseajour)
 		{
 			Thread appelant = Thread.CurrentThread;
-			Invoke((MethodInvoker)delegate
+			try
 			{
-				if((appelant.ThreadState & (ThreadState.AbortRequested | ThreadState.Aborted)) == 0)
+				Invoke((MethodInvoker)delegate
 				{
-					miseajour();
-				}
-			});
+					if((appelant.ThreadState & (ThreadState.AbortRequested | ThreadState.Aborted)) == 0)
+					{
+						miseajour();
+					}
+				});
+			}
+			catch(InvalidOperationException) when (IsDisposed || !IsHandleCreated)
+			{
+			}
 		}
 		
 		public void MainFormLoad(object sender, EventArgs e)

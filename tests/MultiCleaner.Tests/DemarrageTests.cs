@@ -39,6 +39,8 @@ namespace MultiCleaner.Tests
 				Application.DoEvents();
 				Assert.True(f.IsDisposed);
 				Assert.Equal("Minimized", banc.Valeur("MultiCleaner.ini", "MultiCleaner", "Window State"));
+				// A scan still running when the window closes ends without it.
+				Assert.Null(banc.Fil(f.ScannerGlobal));
 			}
 		}
 	}
