@@ -60,7 +60,7 @@ namespace MultiCleaner
 			TabControl1TabPageParamètresPluginsBoutonAssistantPlugins.Location = new System.Drawing.Point(496, 64);
 			TabControl1TabPageParamètresPluginsBoutonSupprimer.Location = new System.Drawing.Point(496, 112);
 			TabControl1TabPageParamètresPluginsBoutonConfigurer.Location = new System.Drawing.Point(496, 160);
-			tabControl3.Location = new System.Drawing.Point(8, 8);
+			TabControl3.Location = new System.Drawing.Point(8, 8);
 			TabControl1TabPageOptionsGénéralGroupBoxFDC.Location = new System.Drawing.Point(16, 16);
 			TabControl1TabPageOptionsGénéralGroupBoxDémarrage.Location = new System.Drawing.Point(16, 160);
 			TabControl1TabPageOptionsGénéralGroupBoxLangue.Location = new System.Drawing.Point(16, 288);
@@ -156,58 +156,59 @@ namespace MultiCleaner
 			// This method puts the standard layout back. It sets positions and system colours and
 			// re-parents every control onto its tab page, so any layout or colours left by a skin
 			// are overwritten.
-			tabPage1.Controls.Add(TabControl1TabPageGlobalGroupBoxConfiguration);
-			tabPage1.Controls.Add(TabControl1TabPageGlobalGroupBoxStatut);
-			tabPage1.Controls.Add(TabControl1TabPageGlobalGroupBoxActions);
-			tabPage1.Controls.Add(TabControl1TabPageGlobalListView);
-			tabPage2.Controls.Add(TabControl1TabPageFichiersGroupBoxConfiguration);
-			tabPage2.Controls.Add(TabControl1TabPageFichiersGroupBoxStatut);
-			tabPage2.Controls.Add(TabControl1TabPageFichiersGroupBoxActions);
-			tabPage2.Controls.Add(TabControl1TabPageFichiersGroupBoxDossiers);
-			tabPage2.Controls.Add(TabControl1TabPageFichiersGroupBoxFichiers);
-			tabPage2.Controls.Add(TabControl1TabPageFichiersGroupBoxDonnées);
-			tabPage2.Controls.Add(TabControl1TabPageFichiersGroupBoxTaille);
-			tabPage2.Controls.Add(TabControl1TabPageFichiersListBox);
-			tabPage3.Controls.Add(TabControl1TabPageRegistreGroupBoxConfiguration);
-			tabPage3.Controls.Add(TabControl1TabPageRegistreGroupBoxStatut);
-			tabPage3.Controls.Add(TabControl1TabPageRegistreGroupBoxActions);
-			tabPage3.Controls.Add(TabControl1TabPageRegistreGroupBoxClés);
-			tabPage3.Controls.Add(TabControl1TabPageRegistreGroupBoxValeurs);
-			tabPage3.Controls.Add(TabControl1TabPageRegistreListBox);
-			tabPage4.Controls.Add(TabControl1TabPagePressePapiersGroupBoxActions);
-			tabPage4.Controls.Add(TabControl1TabPagePressePapiersGroupBoxDossiers);
-			tabPage4.Controls.Add(TabControl1TabPagePressePapiersGroupBoxTexte);
-			tabPage4.Controls.Add(TabControl1TabPagePressePapiersGroupBoxAutre);
-			tabPage4.Controls.Add(TabControl1TabPagePressePapiersListBox);
-			tabPage4.Controls.Add(TabControl1TabPagePressePapiersRichTextBox);
-			tabPage4.Controls.Add(TabControl1TabPagePressePapiersPanel);
-			// tabPage5 and tabPage6 each hold a nested tab control rather than loose controls.
-			// Their pages receive controls below through their own tabPage fields.
-			tabPage5.Controls.Add( TabControl2);
-			tabPage8.Controls.Add(TabControl1TabPageParamètresWindowsLabel);
-			tabPage8.Controls.Add(TabControl1TabPageParamètresWindowsCheckBox1);
-			tabPage8.Controls.Add(TabControl1TabPageParamètresWindowsCheckBox2);
-			tabPage8.Controls.Add(TabControl1TabPageParamètresWindowsCheckBox3);
-			tabPage9.Controls.Add(TabControl1TabPageParamètresPluginsCheckedListBox);
-			tabPage9.Controls.Add(TabControl1TabPageParamètresPluginsBoutonRafraichir);
-			tabPage9.Controls.Add(TabControl1TabPageParamètresPluginsBoutonAssistantPlugins);
-			tabPage9.Controls.Add(TabControl1TabPageParamètresPluginsBoutonSupprimer);
-			tabPage9.Controls.Add(TabControl1TabPageParamètresPluginsBoutonConfigurer);
-			tabPage6.Controls.Add(tabControl3);
-			tabPage10.Controls.Add(TabControl1TabPageOptionsGénéralGroupBoxFDC);
-			tabPage10.Controls.Add(TabControl1TabPageOptionsGénéralGroupBoxDémarrage);
-			tabPage10.Controls.Add(TabControl1TabPageOptionsGénéralGroupBoxLangue);
-			tabPage10.Controls.Add(TabControl1TabPageOptionsGénéralGroupBoxSkin);
-			tabPage11.Controls.Add(TabControl1TabPageOptionsSDGroupBoxApparence);
-			tabPage7.Controls.Add(TabControl1TabPageAproposPictureBox);
-			tabPage7.Controls.Add(TabControl1TabPageAproposLabel1);
-			tabPage7.Controls.Add(TabControl1TabPageAproposBoutonAide);
-			tabPage7.Controls.Add(TabControl1TabPageAproposLabel2);
-			tabPage7.Controls.Add(TabControl1TabPageAproposBoutonFaireUnDon);
-			tabPage7.Controls.Add(TabControl1TabPageAproposBoutonDonate);
-			tabPage7.Controls.Add(TabControl1TabPageAproposLabel3);
-			tabPage7.Controls.Add(TabControl1TabPageAproposLinkLabel);
-			tabPage7.Controls.Add(TabControl1TabPageAproposLabel4);
+			TabControl1TabPageGlobal.Controls.Add(TabControl1TabPageGlobalGroupBoxConfiguration);
+			TabControl1TabPageGlobal.Controls.Add(TabControl1TabPageGlobalGroupBoxStatut);
+			TabControl1TabPageGlobal.Controls.Add(TabControl1TabPageGlobalGroupBoxActions);
+			TabControl1TabPageGlobal.Controls.Add(TabControl1TabPageGlobalListView);
+			TabControl1TabPageFichiers.Controls.Add(TabControl1TabPageFichiersGroupBoxConfiguration);
+			TabControl1TabPageFichiers.Controls.Add(TabControl1TabPageFichiersGroupBoxStatut);
+			TabControl1TabPageFichiers.Controls.Add(TabControl1TabPageFichiersGroupBoxActions);
+			TabControl1TabPageFichiers.Controls.Add(TabControl1TabPageFichiersGroupBoxDossiers);
+			TabControl1TabPageFichiers.Controls.Add(TabControl1TabPageFichiersGroupBoxFichiers);
+			TabControl1TabPageFichiers.Controls.Add(TabControl1TabPageFichiersGroupBoxDonnées);
+			TabControl1TabPageFichiers.Controls.Add(TabControl1TabPageFichiersGroupBoxTaille);
+			TabControl1TabPageFichiers.Controls.Add(TabControl1TabPageFichiersListBox);
+			TabControl1TabPageRegistre.Controls.Add(TabControl1TabPageRegistreGroupBoxConfiguration);
+			TabControl1TabPageRegistre.Controls.Add(TabControl1TabPageRegistreGroupBoxStatut);
+			TabControl1TabPageRegistre.Controls.Add(TabControl1TabPageRegistreGroupBoxActions);
+			TabControl1TabPageRegistre.Controls.Add(TabControl1TabPageRegistreGroupBoxClés);
+			TabControl1TabPageRegistre.Controls.Add(TabControl1TabPageRegistreGroupBoxValeurs);
+			TabControl1TabPageRegistre.Controls.Add(TabControl1TabPageRegistreListBox);
+			TabControl1TabPagePressePapiers.Controls.Add(TabControl1TabPagePressePapiersGroupBoxActions);
+			TabControl1TabPagePressePapiers.Controls.Add(TabControl1TabPagePressePapiersGroupBoxDossiers);
+			TabControl1TabPagePressePapiers.Controls.Add(TabControl1TabPagePressePapiersGroupBoxTexte);
+			TabControl1TabPagePressePapiers.Controls.Add(TabControl1TabPagePressePapiersGroupBoxAutre);
+			TabControl1TabPagePressePapiers.Controls.Add(TabControl1TabPagePressePapiersListBox);
+			TabControl1TabPagePressePapiers.Controls.Add(TabControl1TabPagePressePapiersRichTextBox);
+			TabControl1TabPagePressePapiers.Controls.Add(TabControl1TabPagePressePapiersPanel);
+			// TabControl1TabPageParamètres and TabControl1TabPageOptions each hold a nested tab
+			// control rather than loose controls. Their pages receive controls below through their
+			// own tab page fields.
+			TabControl1TabPageParamètres.Controls.Add( TabControl2);
+			TabControl1TabPageParamètresWindows.Controls.Add(TabControl1TabPageParamètresWindowsLabel);
+			TabControl1TabPageParamètresWindows.Controls.Add(TabControl1TabPageParamètresWindowsCheckBox1);
+			TabControl1TabPageParamètresWindows.Controls.Add(TabControl1TabPageParamètresWindowsCheckBox2);
+			TabControl1TabPageParamètresWindows.Controls.Add(TabControl1TabPageParamètresWindowsCheckBox3);
+			TabControl1TabPageParamètresPlugins.Controls.Add(TabControl1TabPageParamètresPluginsCheckedListBox);
+			TabControl1TabPageParamètresPlugins.Controls.Add(TabControl1TabPageParamètresPluginsBoutonRafraichir);
+			TabControl1TabPageParamètresPlugins.Controls.Add(TabControl1TabPageParamètresPluginsBoutonAssistantPlugins);
+			TabControl1TabPageParamètresPlugins.Controls.Add(TabControl1TabPageParamètresPluginsBoutonSupprimer);
+			TabControl1TabPageParamètresPlugins.Controls.Add(TabControl1TabPageParamètresPluginsBoutonConfigurer);
+			TabControl1TabPageOptions.Controls.Add(TabControl3);
+			TabControl1TabPageOptionsGénéral.Controls.Add(TabControl1TabPageOptionsGénéralGroupBoxFDC);
+			TabControl1TabPageOptionsGénéral.Controls.Add(TabControl1TabPageOptionsGénéralGroupBoxDémarrage);
+			TabControl1TabPageOptionsGénéral.Controls.Add(TabControl1TabPageOptionsGénéralGroupBoxLangue);
+			TabControl1TabPageOptionsGénéral.Controls.Add(TabControl1TabPageOptionsGénéralGroupBoxSkin);
+			TabControl1TabPageOptionsSD.Controls.Add(TabControl1TabPageOptionsSDGroupBoxApparence);
+			TabControl1TabPageApropos.Controls.Add(TabControl1TabPageAproposPictureBox);
+			TabControl1TabPageApropos.Controls.Add(TabControl1TabPageAproposLabel1);
+			TabControl1TabPageApropos.Controls.Add(TabControl1TabPageAproposBoutonAide);
+			TabControl1TabPageApropos.Controls.Add(TabControl1TabPageAproposLabel2);
+			TabControl1TabPageApropos.Controls.Add(TabControl1TabPageAproposBoutonFaireUnDon);
+			TabControl1TabPageApropos.Controls.Add(TabControl1TabPageAproposBoutonDonate);
+			TabControl1TabPageApropos.Controls.Add(TabControl1TabPageAproposLabel3);
+			TabControl1TabPageApropos.Controls.Add(TabControl1TabPageAproposLinkLabel);
+			TabControl1TabPageApropos.Controls.Add(TabControl1TabPageAproposLabel4);
 		
 		}
 

@@ -7,7 +7,7 @@ namespace MultiCleaner
 			this.components = new System.ComponentModel.Container();
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
 			this.TabControl1 = new System.Windows.Forms.TabControl();
-			this.tabPage1 = new System.Windows.Forms.TabPage();
+			this.TabControl1TabPageGlobal = new System.Windows.Forms.TabPage();
 			this.TabControl1TabPageGlobalListView = new System.Windows.Forms.ListView();
 			this.TabControl1TabPageGlobalListViewColonneElément = new System.Windows.Forms.ColumnHeader();
 			this.TabControl1TabPageGlobalListViewColonneItems = new System.Windows.Forms.ColumnHeader();
@@ -20,7 +20,7 @@ namespace MultiCleaner
 			this.TabControl1TabPageGlobalProgressBar = new System.Windows.Forms.ProgressBar();
 			this.TabControl1TabPageGlobalGroupBoxConfiguration = new System.Windows.Forms.GroupBox();
 			this.TabControl1TabPageGlobalComboBox = new System.Windows.Forms.ComboBox();
-			this.tabPage2 = new System.Windows.Forms.TabPage();
+			this.TabControl1TabPageFichiers = new System.Windows.Forms.TabPage();
 			this.TabControl1TabPageFichiersListBox = new System.Windows.Forms.ListBox();
 			this.TabControl1TabPageFichiersGroupBoxTaille = new System.Windows.Forms.GroupBox();
 			this.TabControl1TabPageFichiersLabelTaille = new System.Windows.Forms.Label();
@@ -38,7 +38,7 @@ namespace MultiCleaner
 			this.TabControl1TabPageFichiersProgressBar = new System.Windows.Forms.ProgressBar();
 			this.TabControl1TabPageFichiersGroupBoxConfiguration = new System.Windows.Forms.GroupBox();
 			this.TabControl1TabPageFichiersComboBox = new System.Windows.Forms.ComboBox();
-			this.tabPage3 = new System.Windows.Forms.TabPage();
+			this.TabControl1TabPageRegistre = new System.Windows.Forms.TabPage();
 			this.TabControl1TabPageRegistreListBox = new System.Windows.Forms.ListBox();
 			this.TabControl1TabPageRegistreGroupBoxValeurs = new System.Windows.Forms.GroupBox();
 			this.TabControl1TabPageRegistreLabelValeurs = new System.Windows.Forms.Label();
@@ -52,7 +52,7 @@ namespace MultiCleaner
 			this.TabControl1TabPageRegistreBoutonArreter = new System.Windows.Forms.Button();
 			this.TabControl1TabPageRegistreGroupBoxConfiguration = new System.Windows.Forms.GroupBox();
 			this.TabControl1TabPageRegistreComboBox = new System.Windows.Forms.ComboBox();
-			this.tabPage4 = new System.Windows.Forms.TabPage();
+			this.TabControl1TabPagePressePapiers = new System.Windows.Forms.TabPage();
 			this.TabControl1TabPagePressePapiersRichTextBox = new System.Windows.Forms.RichTextBox();
 			this.TabControl1TabPagePressePapiersPanel = new System.Windows.Forms.Panel();
 			this.TabControl1TabPagePressePapiersPanelPictureBox = new System.Windows.Forms.PictureBox();
@@ -66,22 +66,22 @@ namespace MultiCleaner
 			this.TabControl1TabPagePressePapiersGroupBoxActions = new System.Windows.Forms.GroupBox();
 			this.TabControl1TabPagePressePapiersBoutonNettoyer = new System.Windows.Forms.Button();
 			this.TabControl1TabPagePressePapiersBoutonScanner = new System.Windows.Forms.Button();
-			this.tabPage5 = new System.Windows.Forms.TabPage();
+			this.TabControl1TabPageParamètres = new System.Windows.Forms.TabPage();
 			this.TabControl2 = new System.Windows.Forms.TabControl();
-			this.tabPage8 = new System.Windows.Forms.TabPage();
+			this.TabControl1TabPageParamètresWindows = new System.Windows.Forms.TabPage();
 			this.TabControl1TabPageParamètresWindowsCheckBox3 = new System.Windows.Forms.CheckBox();
 			this.TabControl1TabPageParamètresWindowsCheckBox2 = new System.Windows.Forms.CheckBox();
 			this.TabControl1TabPageParamètresWindowsCheckBox1 = new System.Windows.Forms.CheckBox();
 			this.TabControl1TabPageParamètresWindowsLabel = new System.Windows.Forms.Label();
-			this.tabPage9 = new System.Windows.Forms.TabPage();
+			this.TabControl1TabPageParamètresPlugins = new System.Windows.Forms.TabPage();
 			this.TabControl1TabPageParamètresPluginsBoutonConfigurer = new System.Windows.Forms.Button();
 			this.TabControl1TabPageParamètresPluginsBoutonSupprimer = new System.Windows.Forms.Button();
 			this.TabControl1TabPageParamètresPluginsBoutonAssistantPlugins = new System.Windows.Forms.Button();
 			this.TabControl1TabPageParamètresPluginsBoutonRafraichir = new System.Windows.Forms.Button();
 			this.TabControl1TabPageParamètresPluginsCheckedListBox = new System.Windows.Forms.CheckedListBox();
-			this.tabPage6 = new System.Windows.Forms.TabPage();
-			this.tabControl3 = new System.Windows.Forms.TabControl();
-			this.tabPage10 = new System.Windows.Forms.TabPage();
+			this.TabControl1TabPageOptions = new System.Windows.Forms.TabPage();
+			this.TabControl3 = new System.Windows.Forms.TabControl();
+			this.TabControl1TabPageOptionsGénéral = new System.Windows.Forms.TabPage();
 			this.TabControl1TabPageOptionsGénéralGroupBoxSkin = new System.Windows.Forms.GroupBox();
 			this.TabControl1TabPageOptionsGénéralComboBoxSkin = new System.Windows.Forms.ComboBox();
 			this.TabControl1TabPageOptionsGénéralRadioBoutonPersonnalisé = new System.Windows.Forms.RadioButton();
@@ -96,7 +96,7 @@ namespace MultiCleaner
 			this.TabControl1TabPageOptionsGénéralBoutonSupprimer = new System.Windows.Forms.Button();
 			this.TabControl1TabPageOptionsGénéralBoutonCréer = new System.Windows.Forms.Button();
 			this.TabControl1TabPageOptionsGénéralTextBox = new System.Windows.Forms.TextBox();
-			this.tabPage11 = new System.Windows.Forms.TabPage();
+			this.TabControl1TabPageOptionsSD = new System.Windows.Forms.TabPage();
 			this.TabControl1TabPageOptionsSDGroupBoxApparence = new System.Windows.Forms.GroupBox();
 			this.TabControl1TabPageOptionsSDGroupBoxTaille = new System.Windows.Forms.GroupBox();
 			this.TabControl1TabPageOptionsSDLabelTaille = new System.Windows.Forms.Label();
@@ -104,7 +104,7 @@ namespace MultiCleaner
 			this.TabControl1TabPageOptionsSDGroupBoxOpacité = new System.Windows.Forms.GroupBox();
 			this.TabControl1TabPageOptionsSDLabelOpacité = new System.Windows.Forms.Label();
 			this.TabControl1TabPageOptionsSDNumericUpDownOpacité = new System.Windows.Forms.NumericUpDown();
-			this.tabPage7 = new System.Windows.Forms.TabPage();
+			this.TabControl1TabPageApropos = new System.Windows.Forms.TabPage();
 			this.TabControl1TabPageAproposBoutonDonate = new System.Windows.Forms.Button();
 			this.TabControl1TabPageAproposBoutonFaireUnDon = new System.Windows.Forms.Button();
 			this.TabControl1TabPageAproposLabel4 = new System.Windows.Forms.Label();
@@ -130,11 +130,11 @@ namespace MultiCleaner
 			this.ContextMenuStrip1Séparation5 = new System.Windows.Forms.ToolStripSeparator();
 			this.ContextMenuStrip1Quitter = new System.Windows.Forms.ToolStripMenuItem();
 			this.TabControl1.SuspendLayout();
-			this.tabPage1.SuspendLayout();
+			this.TabControl1TabPageGlobal.SuspendLayout();
 			this.TabControl1TabPageGlobalGroupBoxActions.SuspendLayout();
 			this.TabControl1TabPageGlobalGroupBoxStatut.SuspendLayout();
 			this.TabControl1TabPageGlobalGroupBoxConfiguration.SuspendLayout();
-			this.tabPage2.SuspendLayout();
+			this.TabControl1TabPageFichiers.SuspendLayout();
 			this.TabControl1TabPageFichiersGroupBoxTaille.SuspendLayout();
 			this.TabControl1TabPageFichiersGroupBoxDonnées.SuspendLayout();
 			this.TabControl1TabPageFichiersGroupBoxFichiers.SuspendLayout();
@@ -142,13 +142,13 @@ namespace MultiCleaner
 			this.TabControl1TabPageFichiersGroupBoxActions.SuspendLayout();
 			this.TabControl1TabPageFichiersGroupBoxStatut.SuspendLayout();
 			this.TabControl1TabPageFichiersGroupBoxConfiguration.SuspendLayout();
-			this.tabPage3.SuspendLayout();
+			this.TabControl1TabPageRegistre.SuspendLayout();
 			this.TabControl1TabPageRegistreGroupBoxValeurs.SuspendLayout();
 			this.TabControl1TabPageRegistreGroupBoxClés.SuspendLayout();
 			this.TabControl1TabPageRegistreGroupBoxActions.SuspendLayout();
 			this.TabControl1TabPageRegistreGroupBoxStatut.SuspendLayout();
 			this.TabControl1TabPageRegistreGroupBoxConfiguration.SuspendLayout();
-			this.tabPage4.SuspendLayout();
+			this.TabControl1TabPagePressePapiers.SuspendLayout();
 			this.TabControl1TabPagePressePapiersPanel.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.TabControl1TabPagePressePapiersPanelPictureBox)).BeginInit();
 			this.TabControl1TabPagePressePapiersGroupBoxAutre.SuspendLayout();
@@ -157,24 +157,24 @@ namespace MultiCleaner
 			this.TabControl1TabPagePressePapiersGroupBoxDossiers.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.TabControl1TabPagePressePapiersPictureBoxDossiers)).BeginInit();
 			this.TabControl1TabPagePressePapiersGroupBoxActions.SuspendLayout();
-			this.tabPage5.SuspendLayout();
+			this.TabControl1TabPageParamètres.SuspendLayout();
 			this.TabControl2.SuspendLayout();
-			this.tabPage8.SuspendLayout();
-			this.tabPage9.SuspendLayout();
-			this.tabPage6.SuspendLayout();
-			this.tabControl3.SuspendLayout();
-			this.tabPage10.SuspendLayout();
+			this.TabControl1TabPageParamètresWindows.SuspendLayout();
+			this.TabControl1TabPageParamètresPlugins.SuspendLayout();
+			this.TabControl1TabPageOptions.SuspendLayout();
+			this.TabControl3.SuspendLayout();
+			this.TabControl1TabPageOptionsGénéral.SuspendLayout();
 			this.TabControl1TabPageOptionsGénéralGroupBoxSkin.SuspendLayout();
 			this.TabControl1TabPageOptionsGénéralGroupBoxLangue.SuspendLayout();
 			this.TabControl1TabPageOptionsGénéralGroupBoxDémarrage.SuspendLayout();
 			this.TabControl1TabPageOptionsGénéralGroupBoxFDC.SuspendLayout();
-			this.tabPage11.SuspendLayout();
+			this.TabControl1TabPageOptionsSD.SuspendLayout();
 			this.TabControl1TabPageOptionsSDGroupBoxApparence.SuspendLayout();
 			this.TabControl1TabPageOptionsSDGroupBoxTaille.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.TabControl1TabPageOptionsSDNumericUpDownTaille)).BeginInit();
 			this.TabControl1TabPageOptionsSDGroupBoxOpacité.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.TabControl1TabPageOptionsSDNumericUpDownOpacité)).BeginInit();
-			this.tabPage7.SuspendLayout();
+			this.TabControl1TabPageApropos.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.TabControl1TabPageAproposPictureBox)).BeginInit();
 			this.ContextMenuStrip1.SuspendLayout();
 			this.SuspendLayout();
@@ -182,32 +182,32 @@ namespace MultiCleaner
 			// TabControl1
 			// 
 			this.TabControl1.Appearance = System.Windows.Forms.TabAppearance.FlatButtons;
-			this.TabControl1.Controls.Add(this.tabPage1);
-			this.TabControl1.Controls.Add(this.tabPage2);
-			this.TabControl1.Controls.Add(this.tabPage3);
-			this.TabControl1.Controls.Add(this.tabPage4);
-			this.TabControl1.Controls.Add(this.tabPage5);
-			this.TabControl1.Controls.Add(this.tabPage6);
-			this.TabControl1.Controls.Add(this.tabPage7);
+			this.TabControl1.Controls.Add(this.TabControl1TabPageGlobal);
+			this.TabControl1.Controls.Add(this.TabControl1TabPageFichiers);
+			this.TabControl1.Controls.Add(this.TabControl1TabPageRegistre);
+			this.TabControl1.Controls.Add(this.TabControl1TabPagePressePapiers);
+			this.TabControl1.Controls.Add(this.TabControl1TabPageParamètres);
+			this.TabControl1.Controls.Add(this.TabControl1TabPageOptions);
+			this.TabControl1.Controls.Add(this.TabControl1TabPageApropos);
 			this.TabControl1.Location = new System.Drawing.Point(8, 8);
 			this.TabControl1.Name = "TabControl1";
 			this.TabControl1.SelectedIndex = 0;
 			this.TabControl1.Size = new System.Drawing.Size(656, 464);
 			this.TabControl1.TabIndex = 0;
 			// 
-			// tabPage1
+			// TabControl1TabPageGlobal
 			// 
-			this.tabPage1.Controls.Add(this.TabControl1TabPageGlobalListView);
-			this.tabPage1.Controls.Add(this.TabControl1TabPageGlobalGroupBoxActions);
-			this.tabPage1.Controls.Add(this.TabControl1TabPageGlobalGroupBoxStatut);
-			this.tabPage1.Controls.Add(this.TabControl1TabPageGlobalGroupBoxConfiguration);
-			this.tabPage1.Location = new System.Drawing.Point(4, 25);
-			this.tabPage1.Name = "tabPage1";
-			this.tabPage1.Padding = new System.Windows.Forms.Padding(3);
-			this.tabPage1.Size = new System.Drawing.Size(648, 435);
-			this.tabPage1.TabIndex = 0;
-			this.tabPage1.Text = "Global";
-			this.tabPage1.UseVisualStyleBackColor = true;
+			this.TabControl1TabPageGlobal.Controls.Add(this.TabControl1TabPageGlobalListView);
+			this.TabControl1TabPageGlobal.Controls.Add(this.TabControl1TabPageGlobalGroupBoxActions);
+			this.TabControl1TabPageGlobal.Controls.Add(this.TabControl1TabPageGlobalGroupBoxStatut);
+			this.TabControl1TabPageGlobal.Controls.Add(this.TabControl1TabPageGlobalGroupBoxConfiguration);
+			this.TabControl1TabPageGlobal.Location = new System.Drawing.Point(4, 25);
+			this.TabControl1TabPageGlobal.Name = "TabControl1TabPageGlobal";
+			this.TabControl1TabPageGlobal.Padding = new System.Windows.Forms.Padding(3);
+			this.TabControl1TabPageGlobal.Size = new System.Drawing.Size(648, 435);
+			this.TabControl1TabPageGlobal.TabIndex = 0;
+			this.TabControl1TabPageGlobal.Text = "Global";
+			this.TabControl1TabPageGlobal.UseVisualStyleBackColor = true;
 			// 
 			// TabControl1TabPageGlobalListView
 			// 
@@ -326,23 +326,23 @@ namespace MultiCleaner
 			this.TabControl1TabPageGlobalComboBox.DropDown += new System.EventHandler(this.TabControl1TabPageGlobalComboBoxDropDown);
 			this.TabControl1TabPageGlobalComboBox.SelectionChangeCommitted += new System.EventHandler(this.TabControl1TabPageGlobalComboBoxSelectionChangeCommitted);
 			// 
-			// tabPage2
+			// TabControl1TabPageFichiers
 			// 
-			this.tabPage2.Controls.Add(this.TabControl1TabPageFichiersListBox);
-			this.tabPage2.Controls.Add(this.TabControl1TabPageFichiersGroupBoxTaille);
-			this.tabPage2.Controls.Add(this.TabControl1TabPageFichiersGroupBoxDonnées);
-			this.tabPage2.Controls.Add(this.TabControl1TabPageFichiersGroupBoxFichiers);
-			this.tabPage2.Controls.Add(this.TabControl1TabPageFichiersGroupBoxDossiers);
-			this.tabPage2.Controls.Add(this.TabControl1TabPageFichiersGroupBoxActions);
-			this.tabPage2.Controls.Add(this.TabControl1TabPageFichiersGroupBoxStatut);
-			this.tabPage2.Controls.Add(this.TabControl1TabPageFichiersGroupBoxConfiguration);
-			this.tabPage2.Location = new System.Drawing.Point(4, 25);
-			this.tabPage2.Name = "tabPage2";
-			this.tabPage2.Padding = new System.Windows.Forms.Padding(3);
-			this.tabPage2.Size = new System.Drawing.Size(648, 435);
-			this.tabPage2.TabIndex = 1;
-			this.tabPage2.Text = "Fichiers";
-			this.tabPage2.UseVisualStyleBackColor = true;
+			this.TabControl1TabPageFichiers.Controls.Add(this.TabControl1TabPageFichiersListBox);
+			this.TabControl1TabPageFichiers.Controls.Add(this.TabControl1TabPageFichiersGroupBoxTaille);
+			this.TabControl1TabPageFichiers.Controls.Add(this.TabControl1TabPageFichiersGroupBoxDonnées);
+			this.TabControl1TabPageFichiers.Controls.Add(this.TabControl1TabPageFichiersGroupBoxFichiers);
+			this.TabControl1TabPageFichiers.Controls.Add(this.TabControl1TabPageFichiersGroupBoxDossiers);
+			this.TabControl1TabPageFichiers.Controls.Add(this.TabControl1TabPageFichiersGroupBoxActions);
+			this.TabControl1TabPageFichiers.Controls.Add(this.TabControl1TabPageFichiersGroupBoxStatut);
+			this.TabControl1TabPageFichiers.Controls.Add(this.TabControl1TabPageFichiersGroupBoxConfiguration);
+			this.TabControl1TabPageFichiers.Location = new System.Drawing.Point(4, 25);
+			this.TabControl1TabPageFichiers.Name = "TabControl1TabPageFichiers";
+			this.TabControl1TabPageFichiers.Padding = new System.Windows.Forms.Padding(3);
+			this.TabControl1TabPageFichiers.Size = new System.Drawing.Size(648, 435);
+			this.TabControl1TabPageFichiers.TabIndex = 1;
+			this.TabControl1TabPageFichiers.Text = "Fichiers";
+			this.TabControl1TabPageFichiers.UseVisualStyleBackColor = true;
 			// 
 			// TabControl1TabPageFichiersListBox
 			// 
@@ -513,21 +513,21 @@ namespace MultiCleaner
 			this.TabControl1TabPageFichiersComboBox.DropDown += new System.EventHandler(this.TabControl1TabPageFichiersComboBoxDropDown);
 			this.TabControl1TabPageFichiersComboBox.SelectionChangeCommitted += new System.EventHandler(this.TabControl1TabPageFichiersComboBoxSelectionChangeCommitted);
 			// 
-			// tabPage3
+			// TabControl1TabPageRegistre
 			// 
-			this.tabPage3.Controls.Add(this.TabControl1TabPageRegistreListBox);
-			this.tabPage3.Controls.Add(this.TabControl1TabPageRegistreGroupBoxValeurs);
-			this.tabPage3.Controls.Add(this.TabControl1TabPageRegistreGroupBoxClés);
-			this.tabPage3.Controls.Add(this.TabControl1TabPageRegistreGroupBoxActions);
-			this.tabPage3.Controls.Add(this.TabControl1TabPageRegistreGroupBoxStatut);
-			this.tabPage3.Controls.Add(this.TabControl1TabPageRegistreGroupBoxConfiguration);
-			this.tabPage3.Location = new System.Drawing.Point(4, 25);
-			this.tabPage3.Name = "tabPage3";
-			this.tabPage3.Padding = new System.Windows.Forms.Padding(3);
-			this.tabPage3.Size = new System.Drawing.Size(648, 435);
-			this.tabPage3.TabIndex = 2;
-			this.tabPage3.Text = "Registre";
-			this.tabPage3.UseVisualStyleBackColor = true;
+			this.TabControl1TabPageRegistre.Controls.Add(this.TabControl1TabPageRegistreListBox);
+			this.TabControl1TabPageRegistre.Controls.Add(this.TabControl1TabPageRegistreGroupBoxValeurs);
+			this.TabControl1TabPageRegistre.Controls.Add(this.TabControl1TabPageRegistreGroupBoxClés);
+			this.TabControl1TabPageRegistre.Controls.Add(this.TabControl1TabPageRegistreGroupBoxActions);
+			this.TabControl1TabPageRegistre.Controls.Add(this.TabControl1TabPageRegistreGroupBoxStatut);
+			this.TabControl1TabPageRegistre.Controls.Add(this.TabControl1TabPageRegistreGroupBoxConfiguration);
+			this.TabControl1TabPageRegistre.Location = new System.Drawing.Point(4, 25);
+			this.TabControl1TabPageRegistre.Name = "TabControl1TabPageRegistre";
+			this.TabControl1TabPageRegistre.Padding = new System.Windows.Forms.Padding(3);
+			this.TabControl1TabPageRegistre.Size = new System.Drawing.Size(648, 435);
+			this.TabControl1TabPageRegistre.TabIndex = 2;
+			this.TabControl1TabPageRegistre.Text = "Registre";
+			this.TabControl1TabPageRegistre.UseVisualStyleBackColor = true;
 			// 
 			// TabControl1TabPageRegistreListBox
 			// 
@@ -660,22 +660,22 @@ namespace MultiCleaner
 			this.TabControl1TabPageRegistreComboBox.DropDown += new System.EventHandler(this.TabControl1TabPageRegistreComboBoxDropDown);
 			this.TabControl1TabPageRegistreComboBox.SelectionChangeCommitted += new System.EventHandler(this.TabControl1TabPageRegistreComboBoxSelectionChangeCommitted);
 			// 
-			// tabPage4
+			// TabControl1TabPagePressePapiers
 			// 
-			this.tabPage4.Controls.Add(this.TabControl1TabPagePressePapiersRichTextBox);
-			this.tabPage4.Controls.Add(this.TabControl1TabPagePressePapiersPanel);
-			this.tabPage4.Controls.Add(this.TabControl1TabPagePressePapiersListBox);
-			this.tabPage4.Controls.Add(this.TabControl1TabPagePressePapiersGroupBoxAutre);
-			this.tabPage4.Controls.Add(this.TabControl1TabPagePressePapiersGroupBoxTexte);
-			this.tabPage4.Controls.Add(this.TabControl1TabPagePressePapiersGroupBoxDossiers);
-			this.tabPage4.Controls.Add(this.TabControl1TabPagePressePapiersGroupBoxActions);
-			this.tabPage4.Location = new System.Drawing.Point(4, 25);
-			this.tabPage4.Name = "tabPage4";
-			this.tabPage4.Padding = new System.Windows.Forms.Padding(3);
-			this.tabPage4.Size = new System.Drawing.Size(648, 435);
-			this.tabPage4.TabIndex = 3;
-			this.tabPage4.Text = "Presse-Papiers";
-			this.tabPage4.UseVisualStyleBackColor = true;
+			this.TabControl1TabPagePressePapiers.Controls.Add(this.TabControl1TabPagePressePapiersRichTextBox);
+			this.TabControl1TabPagePressePapiers.Controls.Add(this.TabControl1TabPagePressePapiersPanel);
+			this.TabControl1TabPagePressePapiers.Controls.Add(this.TabControl1TabPagePressePapiersListBox);
+			this.TabControl1TabPagePressePapiers.Controls.Add(this.TabControl1TabPagePressePapiersGroupBoxAutre);
+			this.TabControl1TabPagePressePapiers.Controls.Add(this.TabControl1TabPagePressePapiersGroupBoxTexte);
+			this.TabControl1TabPagePressePapiers.Controls.Add(this.TabControl1TabPagePressePapiersGroupBoxDossiers);
+			this.TabControl1TabPagePressePapiers.Controls.Add(this.TabControl1TabPagePressePapiersGroupBoxActions);
+			this.TabControl1TabPagePressePapiers.Location = new System.Drawing.Point(4, 25);
+			this.TabControl1TabPagePressePapiers.Name = "TabControl1TabPagePressePapiers";
+			this.TabControl1TabPagePressePapiers.Padding = new System.Windows.Forms.Padding(3);
+			this.TabControl1TabPagePressePapiers.Size = new System.Drawing.Size(648, 435);
+			this.TabControl1TabPagePressePapiers.TabIndex = 3;
+			this.TabControl1TabPagePressePapiers.Text = "Presse-Papiers";
+			this.TabControl1TabPagePressePapiers.UseVisualStyleBackColor = true;
 			// 
 			// TabControl1TabPagePressePapiersRichTextBox
 			// 
@@ -808,41 +808,41 @@ namespace MultiCleaner
 			this.TabControl1TabPagePressePapiersBoutonScanner.UseVisualStyleBackColor = true;
 			this.TabControl1TabPagePressePapiersBoutonScanner.Click += new System.EventHandler(this.TabControl1TabPagePressePapiersBoutonScannerClick);
 			// 
-			// tabPage5
+			// TabControl1TabPageParamètres
 			// 
-			this.tabPage5.Controls.Add(this.TabControl2);
-			this.tabPage5.Location = new System.Drawing.Point(4, 25);
-			this.tabPage5.Name = "tabPage5";
-			this.tabPage5.Padding = new System.Windows.Forms.Padding(3);
-			this.tabPage5.Size = new System.Drawing.Size(648, 435);
-			this.tabPage5.TabIndex = 4;
-			this.tabPage5.Text = "Paramètres";
-			this.tabPage5.UseVisualStyleBackColor = true;
+			this.TabControl1TabPageParamètres.Controls.Add(this.TabControl2);
+			this.TabControl1TabPageParamètres.Location = new System.Drawing.Point(4, 25);
+			this.TabControl1TabPageParamètres.Name = "TabControl1TabPageParamètres";
+			this.TabControl1TabPageParamètres.Padding = new System.Windows.Forms.Padding(3);
+			this.TabControl1TabPageParamètres.Size = new System.Drawing.Size(648, 435);
+			this.TabControl1TabPageParamètres.TabIndex = 4;
+			this.TabControl1TabPageParamètres.Text = "Paramètres";
+			this.TabControl1TabPageParamètres.UseVisualStyleBackColor = true;
 			// 
 			// TabControl2
 			// 
 			this.TabControl2.Appearance = System.Windows.Forms.TabAppearance.FlatButtons;
-			this.TabControl2.Controls.Add(this.tabPage8);
-			this.TabControl2.Controls.Add(this.tabPage9);
+			this.TabControl2.Controls.Add(this.TabControl1TabPageParamètresWindows);
+			this.TabControl2.Controls.Add(this.TabControl1TabPageParamètresPlugins);
 			this.TabControl2.Location = new System.Drawing.Point(8, 8);
 			this.TabControl2.Name = "TabControl2";
 			this.TabControl2.SelectedIndex = 0;
 			this.TabControl2.Size = new System.Drawing.Size(632, 424);
 			this.TabControl2.TabIndex = 0;
 			// 
-			// tabPage8
+			// TabControl1TabPageParamètresWindows
 			// 
-			this.tabPage8.Controls.Add(this.TabControl1TabPageParamètresWindowsCheckBox3);
-			this.tabPage8.Controls.Add(this.TabControl1TabPageParamètresWindowsCheckBox2);
-			this.tabPage8.Controls.Add(this.TabControl1TabPageParamètresWindowsCheckBox1);
-			this.tabPage8.Controls.Add(this.TabControl1TabPageParamètresWindowsLabel);
-			this.tabPage8.Location = new System.Drawing.Point(4, 25);
-			this.tabPage8.Name = "tabPage8";
-			this.tabPage8.Padding = new System.Windows.Forms.Padding(3);
-			this.tabPage8.Size = new System.Drawing.Size(624, 395);
-			this.tabPage8.TabIndex = 0;
-			this.tabPage8.Text = "Windows";
-			this.tabPage8.UseVisualStyleBackColor = true;
+			this.TabControl1TabPageParamètresWindows.Controls.Add(this.TabControl1TabPageParamètresWindowsCheckBox3);
+			this.TabControl1TabPageParamètresWindows.Controls.Add(this.TabControl1TabPageParamètresWindowsCheckBox2);
+			this.TabControl1TabPageParamètresWindows.Controls.Add(this.TabControl1TabPageParamètresWindowsCheckBox1);
+			this.TabControl1TabPageParamètresWindows.Controls.Add(this.TabControl1TabPageParamètresWindowsLabel);
+			this.TabControl1TabPageParamètresWindows.Location = new System.Drawing.Point(4, 25);
+			this.TabControl1TabPageParamètresWindows.Name = "TabControl1TabPageParamètresWindows";
+			this.TabControl1TabPageParamètresWindows.Padding = new System.Windows.Forms.Padding(3);
+			this.TabControl1TabPageParamètresWindows.Size = new System.Drawing.Size(624, 395);
+			this.TabControl1TabPageParamètresWindows.TabIndex = 0;
+			this.TabControl1TabPageParamètresWindows.Text = "Windows";
+			this.TabControl1TabPageParamètresWindows.UseVisualStyleBackColor = true;
 			// 
 			// TabControl1TabPageParamètresWindowsCheckBox3
 			// 
@@ -886,20 +886,20 @@ namespace MultiCleaner
 			this.TabControl1TabPageParamètresWindowsLabel.Text = "(éléments ne pouvant être supprimés via un plugin)";
 			this.TabControl1TabPageParamètresWindowsLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
-			// tabPage9
+			// TabControl1TabPageParamètresPlugins
 			// 
-			this.tabPage9.Controls.Add(this.TabControl1TabPageParamètresPluginsBoutonConfigurer);
-			this.tabPage9.Controls.Add(this.TabControl1TabPageParamètresPluginsBoutonSupprimer);
-			this.tabPage9.Controls.Add(this.TabControl1TabPageParamètresPluginsBoutonAssistantPlugins);
-			this.tabPage9.Controls.Add(this.TabControl1TabPageParamètresPluginsBoutonRafraichir);
-			this.tabPage9.Controls.Add(this.TabControl1TabPageParamètresPluginsCheckedListBox);
-			this.tabPage9.Location = new System.Drawing.Point(4, 25);
-			this.tabPage9.Name = "tabPage9";
-			this.tabPage9.Padding = new System.Windows.Forms.Padding(3);
-			this.tabPage9.Size = new System.Drawing.Size(624, 395);
-			this.tabPage9.TabIndex = 1;
-			this.tabPage9.Text = "Plugins";
-			this.tabPage9.UseVisualStyleBackColor = true;
+			this.TabControl1TabPageParamètresPlugins.Controls.Add(this.TabControl1TabPageParamètresPluginsBoutonConfigurer);
+			this.TabControl1TabPageParamètresPlugins.Controls.Add(this.TabControl1TabPageParamètresPluginsBoutonSupprimer);
+			this.TabControl1TabPageParamètresPlugins.Controls.Add(this.TabControl1TabPageParamètresPluginsBoutonAssistantPlugins);
+			this.TabControl1TabPageParamètresPlugins.Controls.Add(this.TabControl1TabPageParamètresPluginsBoutonRafraichir);
+			this.TabControl1TabPageParamètresPlugins.Controls.Add(this.TabControl1TabPageParamètresPluginsCheckedListBox);
+			this.TabControl1TabPageParamètresPlugins.Location = new System.Drawing.Point(4, 25);
+			this.TabControl1TabPageParamètresPlugins.Name = "TabControl1TabPageParamètresPlugins";
+			this.TabControl1TabPageParamètresPlugins.Padding = new System.Windows.Forms.Padding(3);
+			this.TabControl1TabPageParamètresPlugins.Size = new System.Drawing.Size(624, 395);
+			this.TabControl1TabPageParamètresPlugins.TabIndex = 1;
+			this.TabControl1TabPageParamètresPlugins.Text = "Plugins";
+			this.TabControl1TabPageParamètresPlugins.UseVisualStyleBackColor = true;
 			// 
 			// TabControl1TabPageParamètresPluginsBoutonConfigurer
 			// 
@@ -955,41 +955,41 @@ namespace MultiCleaner
 			this.TabControl1TabPageParamètresPluginsCheckedListBox.ItemCheck += new System.Windows.Forms.ItemCheckEventHandler(this.TabControl1TabPageParamètresPluginsCheckedListBoxItemCheck);
 			this.TabControl1TabPageParamètresPluginsCheckedListBox.Click += new System.EventHandler(this.TabControl1TabPageParamètresPluginsCheckedListBoxClick);
 			// 
-			// tabPage6
+			// TabControl1TabPageOptions
 			// 
-			this.tabPage6.Controls.Add(this.tabControl3);
-			this.tabPage6.Location = new System.Drawing.Point(4, 25);
-			this.tabPage6.Name = "tabPage6";
-			this.tabPage6.Padding = new System.Windows.Forms.Padding(3);
-			this.tabPage6.Size = new System.Drawing.Size(648, 435);
-			this.tabPage6.TabIndex = 5;
-			this.tabPage6.Text = "Options";
-			this.tabPage6.UseVisualStyleBackColor = true;
+			this.TabControl1TabPageOptions.Controls.Add(this.TabControl3);
+			this.TabControl1TabPageOptions.Location = new System.Drawing.Point(4, 25);
+			this.TabControl1TabPageOptions.Name = "TabControl1TabPageOptions";
+			this.TabControl1TabPageOptions.Padding = new System.Windows.Forms.Padding(3);
+			this.TabControl1TabPageOptions.Size = new System.Drawing.Size(648, 435);
+			this.TabControl1TabPageOptions.TabIndex = 5;
+			this.TabControl1TabPageOptions.Text = "Options";
+			this.TabControl1TabPageOptions.UseVisualStyleBackColor = true;
 			// 
-			// tabControl3
+			// TabControl3
 			// 
-			this.tabControl3.Appearance = System.Windows.Forms.TabAppearance.FlatButtons;
-			this.tabControl3.Controls.Add(this.tabPage10);
-			this.tabControl3.Controls.Add(this.tabPage11);
-			this.tabControl3.Location = new System.Drawing.Point(8, 8);
-			this.tabControl3.Name = "tabControl3";
-			this.tabControl3.SelectedIndex = 0;
-			this.tabControl3.Size = new System.Drawing.Size(632, 424);
-			this.tabControl3.TabIndex = 0;
+			this.TabControl3.Appearance = System.Windows.Forms.TabAppearance.FlatButtons;
+			this.TabControl3.Controls.Add(this.TabControl1TabPageOptionsGénéral);
+			this.TabControl3.Controls.Add(this.TabControl1TabPageOptionsSD);
+			this.TabControl3.Location = new System.Drawing.Point(8, 8);
+			this.TabControl3.Name = "TabControl3";
+			this.TabControl3.SelectedIndex = 0;
+			this.TabControl3.Size = new System.Drawing.Size(632, 424);
+			this.TabControl3.TabIndex = 0;
 			// 
-			// tabPage10
+			// TabControl1TabPageOptionsGénéral
 			// 
-			this.tabPage10.Controls.Add(this.TabControl1TabPageOptionsGénéralGroupBoxSkin);
-			this.tabPage10.Controls.Add(this.TabControl1TabPageOptionsGénéralGroupBoxLangue);
-			this.tabPage10.Controls.Add(this.TabControl1TabPageOptionsGénéralGroupBoxDémarrage);
-			this.tabPage10.Controls.Add(this.TabControl1TabPageOptionsGénéralGroupBoxFDC);
-			this.tabPage10.Location = new System.Drawing.Point(4, 25);
-			this.tabPage10.Name = "tabPage10";
-			this.tabPage10.Padding = new System.Windows.Forms.Padding(3);
-			this.tabPage10.Size = new System.Drawing.Size(624, 395);
-			this.tabPage10.TabIndex = 0;
-			this.tabPage10.Text = "Général";
-			this.tabPage10.UseVisualStyleBackColor = true;
+			this.TabControl1TabPageOptionsGénéral.Controls.Add(this.TabControl1TabPageOptionsGénéralGroupBoxSkin);
+			this.TabControl1TabPageOptionsGénéral.Controls.Add(this.TabControl1TabPageOptionsGénéralGroupBoxLangue);
+			this.TabControl1TabPageOptionsGénéral.Controls.Add(this.TabControl1TabPageOptionsGénéralGroupBoxDémarrage);
+			this.TabControl1TabPageOptionsGénéral.Controls.Add(this.TabControl1TabPageOptionsGénéralGroupBoxFDC);
+			this.TabControl1TabPageOptionsGénéral.Location = new System.Drawing.Point(4, 25);
+			this.TabControl1TabPageOptionsGénéral.Name = "TabControl1TabPageOptionsGénéral";
+			this.TabControl1TabPageOptionsGénéral.Padding = new System.Windows.Forms.Padding(3);
+			this.TabControl1TabPageOptionsGénéral.Size = new System.Drawing.Size(624, 395);
+			this.TabControl1TabPageOptionsGénéral.TabIndex = 0;
+			this.TabControl1TabPageOptionsGénéral.Text = "Général";
+			this.TabControl1TabPageOptionsGénéral.UseVisualStyleBackColor = true;
 			// 
 			// TabControl1TabPageOptionsGénéralGroupBoxSkin
 			// 
@@ -1148,16 +1148,16 @@ namespace MultiCleaner
 			this.TabControl1TabPageOptionsGénéralTextBox.Size = new System.Drawing.Size(184, 20);
 			this.TabControl1TabPageOptionsGénéralTextBox.TabIndex = 0;
 			// 
-			// tabPage11
+			// TabControl1TabPageOptionsSD
 			// 
-			this.tabPage11.Controls.Add(this.TabControl1TabPageOptionsSDGroupBoxApparence);
-			this.tabPage11.Location = new System.Drawing.Point(4, 25);
-			this.tabPage11.Name = "tabPage11";
-			this.tabPage11.Padding = new System.Windows.Forms.Padding(3);
-			this.tabPage11.Size = new System.Drawing.Size(624, 395);
-			this.tabPage11.TabIndex = 1;
-			this.tabPage11.Text = "Speed Destroyer";
-			this.tabPage11.UseVisualStyleBackColor = true;
+			this.TabControl1TabPageOptionsSD.Controls.Add(this.TabControl1TabPageOptionsSDGroupBoxApparence);
+			this.TabControl1TabPageOptionsSD.Location = new System.Drawing.Point(4, 25);
+			this.TabControl1TabPageOptionsSD.Name = "TabControl1TabPageOptionsSD";
+			this.TabControl1TabPageOptionsSD.Padding = new System.Windows.Forms.Padding(3);
+			this.TabControl1TabPageOptionsSD.Size = new System.Drawing.Size(624, 395);
+			this.TabControl1TabPageOptionsSD.TabIndex = 1;
+			this.TabControl1TabPageOptionsSD.Text = "Speed Destroyer";
+			this.TabControl1TabPageOptionsSD.UseVisualStyleBackColor = true;
 			// 
 			// TabControl1TabPageOptionsSDGroupBoxApparence
 			// 
@@ -1252,24 +1252,24 @@ namespace MultiCleaner
 									0});
 			this.TabControl1TabPageOptionsSDNumericUpDownOpacité.ValueChanged += new System.EventHandler(this.TabControl1TabPageOptionsSDNumericUpDownOpacitéValueChanged);
 			// 
-			// tabPage7
+			// TabControl1TabPageApropos
 			// 
-			this.tabPage7.Controls.Add(this.TabControl1TabPageAproposBoutonDonate);
-			this.tabPage7.Controls.Add(this.TabControl1TabPageAproposBoutonFaireUnDon);
-			this.tabPage7.Controls.Add(this.TabControl1TabPageAproposLabel4);
-			this.tabPage7.Controls.Add(this.TabControl1TabPageAproposLinkLabel);
-			this.tabPage7.Controls.Add(this.TabControl1TabPageAproposLabel3);
-			this.tabPage7.Controls.Add(this.TabControl1TabPageAproposLabel2);
-			this.tabPage7.Controls.Add(this.TabControl1TabPageAproposBoutonAide);
-			this.tabPage7.Controls.Add(this.TabControl1TabPageAproposLabel1);
-			this.tabPage7.Controls.Add(this.TabControl1TabPageAproposPictureBox);
-			this.tabPage7.Location = new System.Drawing.Point(4, 25);
-			this.tabPage7.Name = "tabPage7";
-			this.tabPage7.Padding = new System.Windows.Forms.Padding(3);
-			this.tabPage7.Size = new System.Drawing.Size(648, 435);
-			this.tabPage7.TabIndex = 6;
-			this.tabPage7.Text = "A propos";
-			this.tabPage7.UseVisualStyleBackColor = true;
+			this.TabControl1TabPageApropos.Controls.Add(this.TabControl1TabPageAproposBoutonDonate);
+			this.TabControl1TabPageApropos.Controls.Add(this.TabControl1TabPageAproposBoutonFaireUnDon);
+			this.TabControl1TabPageApropos.Controls.Add(this.TabControl1TabPageAproposLabel4);
+			this.TabControl1TabPageApropos.Controls.Add(this.TabControl1TabPageAproposLinkLabel);
+			this.TabControl1TabPageApropos.Controls.Add(this.TabControl1TabPageAproposLabel3);
+			this.TabControl1TabPageApropos.Controls.Add(this.TabControl1TabPageAproposLabel2);
+			this.TabControl1TabPageApropos.Controls.Add(this.TabControl1TabPageAproposBoutonAide);
+			this.TabControl1TabPageApropos.Controls.Add(this.TabControl1TabPageAproposLabel1);
+			this.TabControl1TabPageApropos.Controls.Add(this.TabControl1TabPageAproposPictureBox);
+			this.TabControl1TabPageApropos.Location = new System.Drawing.Point(4, 25);
+			this.TabControl1TabPageApropos.Name = "TabControl1TabPageApropos";
+			this.TabControl1TabPageApropos.Padding = new System.Windows.Forms.Padding(3);
+			this.TabControl1TabPageApropos.Size = new System.Drawing.Size(648, 435);
+			this.TabControl1TabPageApropos.TabIndex = 6;
+			this.TabControl1TabPageApropos.Text = "A propos";
+			this.TabControl1TabPageApropos.UseVisualStyleBackColor = true;
 			// 
 			// TabControl1TabPageAproposBoutonDonate
 			// 
@@ -1485,11 +1485,11 @@ namespace MultiCleaner
 			this.Shown += new System.EventHandler(this.MainFormShown);
 			this.Resize += new System.EventHandler(this.MainFormResize);
 			this.TabControl1.ResumeLayout(false);
-			this.tabPage1.ResumeLayout(false);
+			this.TabControl1TabPageGlobal.ResumeLayout(false);
 			this.TabControl1TabPageGlobalGroupBoxActions.ResumeLayout(false);
 			this.TabControl1TabPageGlobalGroupBoxStatut.ResumeLayout(false);
 			this.TabControl1TabPageGlobalGroupBoxConfiguration.ResumeLayout(false);
-			this.tabPage2.ResumeLayout(false);
+			this.TabControl1TabPageFichiers.ResumeLayout(false);
 			this.TabControl1TabPageFichiersGroupBoxTaille.ResumeLayout(false);
 			this.TabControl1TabPageFichiersGroupBoxDonnées.ResumeLayout(false);
 			this.TabControl1TabPageFichiersGroupBoxFichiers.ResumeLayout(false);
@@ -1497,13 +1497,13 @@ namespace MultiCleaner
 			this.TabControl1TabPageFichiersGroupBoxActions.ResumeLayout(false);
 			this.TabControl1TabPageFichiersGroupBoxStatut.ResumeLayout(false);
 			this.TabControl1TabPageFichiersGroupBoxConfiguration.ResumeLayout(false);
-			this.tabPage3.ResumeLayout(false);
+			this.TabControl1TabPageRegistre.ResumeLayout(false);
 			this.TabControl1TabPageRegistreGroupBoxValeurs.ResumeLayout(false);
 			this.TabControl1TabPageRegistreGroupBoxClés.ResumeLayout(false);
 			this.TabControl1TabPageRegistreGroupBoxActions.ResumeLayout(false);
 			this.TabControl1TabPageRegistreGroupBoxStatut.ResumeLayout(false);
 			this.TabControl1TabPageRegistreGroupBoxConfiguration.ResumeLayout(false);
-			this.tabPage4.ResumeLayout(false);
+			this.TabControl1TabPagePressePapiers.ResumeLayout(false);
 			this.TabControl1TabPagePressePapiersPanel.ResumeLayout(false);
 			((System.ComponentModel.ISupportInitialize)(this.TabControl1TabPagePressePapiersPanelPictureBox)).EndInit();
 			this.TabControl1TabPagePressePapiersGroupBoxAutre.ResumeLayout(false);
@@ -1512,25 +1512,25 @@ namespace MultiCleaner
 			this.TabControl1TabPagePressePapiersGroupBoxDossiers.ResumeLayout(false);
 			((System.ComponentModel.ISupportInitialize)(this.TabControl1TabPagePressePapiersPictureBoxDossiers)).EndInit();
 			this.TabControl1TabPagePressePapiersGroupBoxActions.ResumeLayout(false);
-			this.tabPage5.ResumeLayout(false);
+			this.TabControl1TabPageParamètres.ResumeLayout(false);
 			this.TabControl2.ResumeLayout(false);
-			this.tabPage8.ResumeLayout(false);
-			this.tabPage9.ResumeLayout(false);
-			this.tabPage6.ResumeLayout(false);
-			this.tabControl3.ResumeLayout(false);
-			this.tabPage10.ResumeLayout(false);
+			this.TabControl1TabPageParamètresWindows.ResumeLayout(false);
+			this.TabControl1TabPageParamètresPlugins.ResumeLayout(false);
+			this.TabControl1TabPageOptions.ResumeLayout(false);
+			this.TabControl3.ResumeLayout(false);
+			this.TabControl1TabPageOptionsGénéral.ResumeLayout(false);
 			this.TabControl1TabPageOptionsGénéralGroupBoxSkin.ResumeLayout(false);
 			this.TabControl1TabPageOptionsGénéralGroupBoxLangue.ResumeLayout(false);
 			this.TabControl1TabPageOptionsGénéralGroupBoxDémarrage.ResumeLayout(false);
 			this.TabControl1TabPageOptionsGénéralGroupBoxFDC.ResumeLayout(false);
 			this.TabControl1TabPageOptionsGénéralGroupBoxFDC.PerformLayout();
-			this.tabPage11.ResumeLayout(false);
+			this.TabControl1TabPageOptionsSD.ResumeLayout(false);
 			this.TabControl1TabPageOptionsSDGroupBoxApparence.ResumeLayout(false);
 			this.TabControl1TabPageOptionsSDGroupBoxTaille.ResumeLayout(false);
 			((System.ComponentModel.ISupportInitialize)(this.TabControl1TabPageOptionsSDNumericUpDownTaille)).EndInit();
 			this.TabControl1TabPageOptionsSDGroupBoxOpacité.ResumeLayout(false);
 			((System.ComponentModel.ISupportInitialize)(this.TabControl1TabPageOptionsSDNumericUpDownOpacité)).EndInit();
-			this.tabPage7.ResumeLayout(false);
+			this.TabControl1TabPageApropos.ResumeLayout(false);
 			((System.ComponentModel.ISupportInitialize)(this.TabControl1TabPageAproposPictureBox)).EndInit();
 			this.ContextMenuStrip1.ResumeLayout(false);
 			this.ResumeLayout(false);

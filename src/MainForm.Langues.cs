@@ -154,7 +154,7 @@ namespace MultiCleaner
             this.TabControl1TabPageGlobalListViewColonneElément.Text = "Elément";
             this.TabControl1TabPageGlobalListViewColonneTaille.Text = "Taille";
             //Page Fichiers
-            this.tabPage2.Text = "Fichiers";
+            this.TabControl1TabPageFichiers.Text = "Fichiers";
             this.TabControl1TabPageFichiersGroupBoxStatut.Text = "Statut";
             this.TabControl1TabPageFichiersBoutonArreter.Text = "Arrêter";
             this.TabControl1TabPageFichiersBoutonScanner.Text = "Scanner";
@@ -164,7 +164,7 @@ namespace MultiCleaner
             this.TabControl1TabPageFichiersGroupBoxDonnées.Text = "Données";
             this.TabControl1TabPageFichiersGroupBoxTaille.Text = "Taille";
             //Page Registre
-            this.tabPage3.Text = "Registre";
+            this.TabControl1TabPageRegistre.Text = "Registre";
             this.TabControl1TabPageRegistreGroupBoxStatut.Text = "Statut";
             this.TabControl1TabPageRegistreBoutonArreter.Text = "Arrêter";
             this.TabControl1TabPageRegistreBoutonScanner.Text = "Scanner";
@@ -172,14 +172,14 @@ namespace MultiCleaner
             this.TabControl1TabPageRegistreGroupBoxClés.Text = "Clés";
             this.TabControl1TabPageRegistreGroupBoxValeurs.Text = "Valeurs";
             //Page PressePapiers
-            this.tabPage4.Text = "Presse-Papiers";
+            this.TabControl1TabPagePressePapiers.Text = "Presse-Papiers";
             this.TabControl1TabPagePressePapiersBoutonScanner.Text = "Scanner";
             this.TabControl1TabPagePressePapiersBoutonNettoyer.Text = "Nettoyer";
             this.TabControl1TabPagePressePapiersGroupBoxDossiers.Text = "Dossiers / Fichiers";
             this.TabControl1TabPagePressePapiersGroupBoxTexte.Text = "Texte";
             this.TabControl1TabPagePressePapiersGroupBoxAutre.Text = "Autre";
             //PageParamètres
-            this.tabPage5.Text = "Paramètres";
+            this.TabControl1TabPageParamètres.Text = "Paramètres";
             this.TabControl1TabPageParamètresWindowsLabel.Text = "(éléments ne pouvant être supprimés via un plugin)";
             this.TabControl1TabPageParamètresWindowsCheckBox1.Text = "Corbeille";
             this.TabControl1TabPageParamètresWindowsCheckBox2.Text = "Fichier de pagination";
@@ -188,7 +188,7 @@ namespace MultiCleaner
             this.TabControl1TabPageParamètresPluginsBoutonSupprimer.Text = "Supprimer";
             this.TabControl1TabPageParamètresPluginsBoutonConfigurer.Text = "Configurer les plugins par défaut";
             //OptionsGénéral
-            this.tabPage10.Text = "Général";
+            this.TabControl1TabPageOptionsGénéral.Text = "Général";
             this.TabControl1TabPageOptionsGénéralGroupBoxFDC.Text = "Fichiers de configuration";
             this.TabControl1TabPageOptionsGénéralBoutonCréer.Text = "Créer";
             this.TabControl1TabPageOptionsGénéralBoutonSupprimer.Text = "Supprimer";
@@ -205,7 +205,7 @@ namespace MultiCleaner
             this.TabControl1TabPageOptionsSDGroupBoxOpacité.Text = "Opacité";
             this.TabControl1TabPageOptionsSDLabelOpacité.Text = "pourcent";
             //PageAPropos
-            this.tabPage7.Text = "A propos";
+            this.TabControl1TabPageApropos.Text = "A propos";
             this.TabControl1TabPageAproposBoutonAide.Text = "Aide";
             // On the About page the French layout swaps which donation button is visible. Changing
             // one line without the other leaves both or neither showing.
@@ -231,9 +231,9 @@ namespace MultiCleaner
             this.PanelSkin.Visible = false;
             AjouterControls();
             // The tab page is selected before the tab control is made visible. The control
-            // therefore appears already on tabPage6, where these options live, instead of flashing
-            // another page first.
-            this.TabControl1.SelectedTab = tabPage6;
+            // therefore appears already on TabControl1TabPageOptions, where these options live,
+            // instead of flashing another page first.
+            this.TabControl1.SelectedTab = TabControl1TabPageOptions;
             this.TabControl1.Visible = true;
             // Both radio buttons are set explicitly rather than left to automatic grouping. The
             // pair stays mutually exclusive even when this handler is called directly, not through

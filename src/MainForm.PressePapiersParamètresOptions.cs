@@ -1027,7 +1027,7 @@ namespace MultiCleaner
             TabControl1TabPageGlobalListViewColonneElément.Text = "Element";
             TabControl1TabPageGlobalListViewColonneTaille.Text = "Size";
 
-            tabPage2.Text = "Files";
+            TabControl1TabPageFichiers.Text = "Files";
             TabControl1TabPageFichiersGroupBoxStatut.Text = "Status";
             TabControl1TabPageFichiersBoutonArreter.Text = "Stop";
             TabControl1TabPageFichiersBoutonScanner.Text = "Scan";
@@ -1037,7 +1037,7 @@ namespace MultiCleaner
             TabControl1TabPageFichiersGroupBoxDonnées.Text = "Data";
             TabControl1TabPageFichiersGroupBoxTaille.Text = "Size";
 
-            tabPage3.Text = "Registry";
+            TabControl1TabPageRegistre.Text = "Registry";
             TabControl1TabPageRegistreGroupBoxStatut.Text = "Status";
             TabControl1TabPageRegistreBoutonArreter.Text = "Stop";
             TabControl1TabPageRegistreBoutonScanner.Text = "Scan";
@@ -1045,14 +1045,14 @@ namespace MultiCleaner
             TabControl1TabPageRegistreGroupBoxClés.Text = "Keys";
             TabControl1TabPageRegistreGroupBoxValeurs.Text = "Values";
 
-            tabPage4.Text = "Clipboard";
+            TabControl1TabPagePressePapiers.Text = "Clipboard";
             TabControl1TabPagePressePapiersBoutonScanner.Text = "Scan";
             TabControl1TabPagePressePapiersBoutonNettoyer.Text = "Clean";
             TabControl1TabPagePressePapiersGroupBoxDossiers.Text = "Folders / Files";
             TabControl1TabPagePressePapiersGroupBoxTexte.Text = "Text";
             TabControl1TabPagePressePapiersGroupBoxAutre.Text = "Other";
 
-            tabPage5.Text = "Settings";
+            TabControl1TabPageParamètres.Text = "Settings";
             TabControl1TabPageParamètresWindowsLabel.Text = "(elements that can't be removed via a plugin)";
             TabControl1TabPageParamètresWindowsCheckBox1.Text = "Recycle Bin";
             TabControl1TabPageParamètresWindowsCheckBox2.Text = "Paging File";
@@ -1061,7 +1061,7 @@ namespace MultiCleaner
             TabControl1TabPageParamètresPluginsBoutonSupprimer.Text = "Remove";
             TabControl1TabPageParamètresPluginsBoutonConfigurer.Text = "Configure default plugins";
 
-            tabPage10.Text = "General";
+            TabControl1TabPageOptionsGénéral.Text = "General";
             TabControl1TabPageOptionsGénéralGroupBoxFDC.Text = "Configuration files";
             TabControl1TabPageOptionsGénéralBoutonCréer.Text = "Create";
             TabControl1TabPageOptionsGénéralBoutonSupprimer.Text = "Remove";
@@ -1078,7 +1078,7 @@ namespace MultiCleaner
             TabControl1TabPageOptionsSDGroupBoxOpacité.Text = "Opacity";
             TabControl1TabPageOptionsSDLabelOpacité.Text = "percent";
 
-            tabPage7.Text = "About";
+            TabControl1TabPageApropos.Text = "About";
             TabControl1TabPageAproposBoutonAide.Text = "Help";
             // The French and English donate buttons are separate controls. Only the English one is
             // shown here, and the label is moved into the space left by the hidden one.

@@ -92,7 +92,7 @@ namespace MultiCleaner
 		public Label TabControl1TabPageOptionsSDLabelTaille;
 		public GroupBox TabControl1TabPageOptionsSDGroupBoxTaille;
 		public GroupBox TabControl1TabPageOptionsSDGroupBoxApparence;
-		public TabPage tabPage11;
+		public TabPage TabControl1TabPageOptionsSD;
 		public TextBox TabControl1TabPageOptionsGénéralTextBox;
 		public Button TabControl1TabPageOptionsGénéralBoutonCréer;
 		public Button TabControl1TabPageOptionsGénéralBoutonSupprimer;
@@ -103,18 +103,18 @@ namespace MultiCleaner
 		public GroupBox TabControl1TabPageOptionsGénéralGroupBoxDémarrage;
 		public ComboBox TabControl1TabPageOptionsGénéralComboBoxLangue;
 		public GroupBox TabControl1TabPageOptionsGénéralGroupBoxLangue;
-		public TabPage tabPage10;
-		public TabControl tabControl3;
+		public TabPage TabControl1TabPageOptionsGénéral;
+		public TabControl TabControl3;
 		public CheckedListBox TabControl1TabPageParamètresPluginsCheckedListBox;
 		public Button TabControl1TabPageParamètresPluginsBoutonRafraichir;
 		public Button TabControl1TabPageParamètresPluginsBoutonAssistantPlugins;
 		public Button TabControl1TabPageParamètresPluginsBoutonSupprimer;
-		public TabPage tabPage9;
+		public TabPage TabControl1TabPageParamètresPlugins;
 		public Label TabControl1TabPageParamètresWindowsLabel;
 		public CheckBox TabControl1TabPageParamètresWindowsCheckBox1;
 		public CheckBox TabControl1TabPageParamètresWindowsCheckBox2;
 		public CheckBox TabControl1TabPageParamètresWindowsCheckBox3;
-		public TabPage tabPage8;
+		public TabPage TabControl1TabPageParamètresWindows;
 		public TabControl TabControl2;
 		public Button TabControl1TabPagePressePapiersBoutonScanner;
 		public Button TabControl1TabPagePressePapiersBoutonNettoyer;
@@ -159,12 +159,12 @@ namespace MultiCleaner
 		public Label TabControl1TabPageFichiersLabelTaille;
 		public GroupBox TabControl1TabPageFichiersGroupBoxTaille;
 		public ListBox TabControl1TabPageFichiersListBox;
-		public TabPage tabPage7;
-		public TabPage tabPage6;
-		public TabPage tabPage5;
-		public TabPage tabPage4;
-		public TabPage tabPage3;
-		public TabPage tabPage2;
+		public TabPage TabControl1TabPageApropos;
+		public TabPage TabControl1TabPageOptions;
+		public TabPage TabControl1TabPageParamètres;
+		public TabPage TabControl1TabPagePressePapiers;
+		public TabPage TabControl1TabPageRegistre;
+		public TabPage TabControl1TabPageFichiers;
 		public ComboBox TabControl1TabPageGlobalComboBox;
 		public GroupBox TabControl1TabPageGlobalGroupBoxConfiguration;
 		public ProgressBar TabControl1TabPageGlobalProgressBar;
@@ -176,7 +176,7 @@ namespace MultiCleaner
 		public ColumnHeader TabControl1TabPageGlobalListViewColonneTaille;
 		public ColumnHeader TabControl1TabPageGlobalListViewColonneElément;
 		public ListView TabControl1TabPageGlobalListView;
-		public TabPage tabPage1;
+		public TabPage TabControl1TabPageGlobal;
 		public TabControl TabControl1;
 		
         /// <summary>
@@ -300,7 +300,7 @@ namespace MultiCleaner
 			{
 				TabControl1TabPageOptionsGénéralRadioBoutonSystèmeClick(null,null);
 				
-				TabControl1.SelectedTab = tabPage1;
+				TabControl1.SelectedTab = TabControl1TabPageGlobal;
 			}
 			else
 			{

@@ -88,7 +88,7 @@ namespace MultiCleaner.Tests
 			{
 				Preparer(banc);
 				var f = banc.Demarrer();
-				f.TabControl1.SelectedTab = f.tabPage2;
+				f.TabControl1.SelectedTab = f.TabControl1TabPageFichiers;
 				Application.DoEvents();
 				Assert.Null(banc.Fil(f.ScannerFichiers));
 				Assert.Equal(new[] { "1", "4", "1", "30 Oc" }, Compteurs(f));

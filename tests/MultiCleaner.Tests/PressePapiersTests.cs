@@ -13,7 +13,7 @@ namespace MultiCleaner.Tests
 			{
 				banc.Ecrire("copié.txt", "");
 				var f = banc.Demarrer();
-				f.TabControl1.SelectedTab = f.tabPage4;
+				f.TabControl1.SelectedTab = f.TabControl1TabPagePressePapiers;
 				Clipboard.SetText("du texte");
 				f.TabControl1TabPagePressePapiersBoutonScannerClick(null, null);
 				Assert.True(f.TabControl1TabPagePressePapiersRichTextBox.Visible);

@@ -38,7 +38,7 @@ namespace MultiCleaner.Tests
 				Plugin(banc, "[Values&SubKeys]\n1=HKEY_CURRENT_USER\\Software\\MCReg\\A\n2=HKEY_CURRENT_USER\\Software\\MCReg\\Valeurs\n[Value]\n1=HKEY_CURRENT_USER\\Software\\MCReg" + Sep + "v1\n");
 				var f = banc.Demarrer();
 
-				f.TabControl1.SelectedTab = f.tabPage3;
+				f.TabControl1.SelectedTab = f.TabControl1TabPageRegistre;
 				System.Windows.Forms.Application.DoEvents();
 				Assert.Null(banc.Fil(f.ScannerRegistre));
 				Assert.Equal(new[] { "1", "4" }, Compteurs(f));
