@@ -63,13 +63,13 @@ namespace MultiCleaner
 				TabControl1TabPageGlobalListView.BeginUpdate();
 			});
 			
-			IniFile INI = new IniFile();
-			string S = INI.GetValue(mcini, "MultiCleaner", "Config File");
-			string Q = dirpath + @"\Config Files\" + S + ".cfg";
+			IniFile ini = new IniFile();
+			string fichierdeconfiguration = ini.GetValue(mcini, "MultiCleaner", "Config File");
+			string chemindufichierdeconfiguration = dirpath + @"\Config Files\" + fichierdeconfiguration + ".cfg";
 			
 			
 			//SCANNER Corbeille
-			string tcorbeille = INI.GetValue(Q, "Windows", "Recycle Bin");
+			string tcorbeille = ini.GetValue(chemindufichierdeconfiguration, "Windows", "Recycle Bin");
 			// A value that is missing or not a number counts as 0. Only the value 1 turns an item
 			// on.
 			int icorbeille; Int32.TryParse(tcorbeille, out icorbeille);
@@ -78,64 +78,55 @@ namespace MultiCleaner
 				MiseAJourFenêtre(delegate {
 					TabControl1TabPageGlobalProgressBar.PerformStep();
 				
-					ListViewItem i = new ListViewItem("Windows_Corbeille");
+					ListViewItem lvi = new ListViewItem("Windows_Corbeille");
 					if(TabControl1TabPageOptionsGénéralComboBoxLangue.SelectedItem.ToString() == "English"){
-						i = new ListViewItem("Windows_Recycle Bin");
+						lvi = new ListViewItem("Windows_Recycle Bin");
 					}
 					// The recycle bin, paging file and clipboard are not measured, so their count and
 					// size columns both show "n/a".
-					ListViewItem.ListViewSubItem isi = new ListViewItem.ListViewSubItem(i, "n/a");
-					i.SubItems.Add(isi);
-					ListViewItem ii = new ListViewItem();
-					ListViewItem.ListViewSubItem ii2 = new ListViewItem.ListViewSubItem(ii, "n/a");
-					i.SubItems.Add(ii2);
-					TabControl1TabPageGlobalListView.Items.Add(i);
+					lvi.SubItems.Add("n/a");
+					lvi.SubItems.Add("n/a");
+					TabControl1TabPageGlobalListView.Items.Add(lvi);
 				});
 				
 			}
 			
 			
 			//SCANNER Paging File
-			string tpaging = INI.GetValue(Q, "Windows", "Paging File");
+			string tpaging = ini.GetValue(chemindufichierdeconfiguration, "Windows", "Paging File");
 			int ipaging; Int32.TryParse(tpaging, out ipaging);
 			
 			if(ipaging == 1){
 				MiseAJourFenêtre(delegate {
 					TabControl1TabPageGlobalProgressBar.PerformStep();
 				
-					ListViewItem iq = new ListViewItem("Windows_Fichier de pagination");
+					ListViewItem lvi = new ListViewItem("Windows_Fichier de pagination");
 					if(TabControl1TabPageOptionsGénéralComboBoxLangue.SelectedItem.ToString() == "English"){
-						iq = new ListViewItem("Windows_Paging File");
+						lvi = new ListViewItem("Windows_Paging File");
 					}
-					ListViewItem.ListViewSubItem is2 = new ListViewItem.ListViewSubItem(iq, "n/a");
-					iq.SubItems.Add(is2);
-					ListViewItem iii = new ListViewItem();
-					ListViewItem.ListViewSubItem ii3 = new ListViewItem.ListViewSubItem(iii, "n/a");
-					iq.SubItems.Add(ii3);
-					TabControl1TabPageGlobalListView.Items.Add(iq);
+					lvi.SubItems.Add("n/a");
+					lvi.SubItems.Add("n/a");
+					TabControl1TabPageGlobalListView.Items.Add(lvi);
 				});
 				
 			}
 			
 			
 			//SCANNER Clipboard
-			string tclipboard = INI.GetValue(Q, "Windows", "Clipboard");
+			string tclipboard = ini.GetValue(chemindufichierdeconfiguration, "Windows", "Clipboard");
 			int iclipboard; Int32.TryParse(tclipboard, out iclipboard);
 			
 			if(iclipboard == 1){
 				MiseAJourFenêtre(delegate {
 					TabControl1TabPageGlobalProgressBar.PerformStep();
 				
-					ListViewItem ic = new ListViewItem("Windows_Presse-papiers");
+					ListViewItem lvi = new ListViewItem("Windows_Presse-papiers");
 					if(TabControl1TabPageOptionsGénéralComboBoxLangue.SelectedItem.ToString() == "English"){
-						ic = new ListViewItem("Windows_Clipboard");
+						lvi = new ListViewItem("Windows_Clipboard");
 					}
-					ListViewItem.ListViewSubItem ic2 = new ListViewItem.ListViewSubItem(ic, "n/a");
-					ic.SubItems.Add(ic2);
-					ListViewItem iv = new ListViewItem();
-					ListViewItem.ListViewSubItem ivi = new ListViewItem.ListViewSubItem(iv, "n/a");
-					ic.SubItems.Add(ivi);
-					TabControl1TabPageGlobalListView.Items.Add(ic);
+					lvi.SubItems.Add("n/a");
+					lvi.SubItems.Add("n/a");
+					TabControl1TabPageGlobalListView.Items.Add(lvi);
 				});
 				
 			}
@@ -143,21 +134,20 @@ namespace MultiCleaner
 			
 			// Each key in the "Plugins" section names a .mcp file in the Plugins folder. That file
 			// holds the sections read below.
-			string[] stringPlugins = INI.GetValues(Q, "Plugins");
+			string[] stringPlugins = ini.GetValues(chemindufichierdeconfiguration, "Plugins");
 			
 			for(int i4 = 0;i4 < stringPlugins.Length;i4++){
 				
-				ListViewItem ifp = new ListViewItem(stringPlugins[i4]);//Nom Plugin
-				ListViewItem itp = new ListViewItem();
-				MiseAJourFenêtre(delegate { TabControl1TabPageGlobalListView.Items.Add(ifp); });
+				ListViewItem lviplugin = new ListViewItem(stringPlugins[i4]);//Nom Plugin
+				MiseAJourFenêtre(delegate { TabControl1TabPageGlobalListView.Items.Add(lviplugin); });
 					
 					
 					// Every plugin row is added first and gets its count and size columns only
 					// once all of its sections are scanned.
-					string P = dirpath + @"\Plugins\" + stringPlugins[i4] + ".mcp";
+					string lacibleduplugin = dirpath + @"\Plugins\" + stringPlugins[i4] + ".mcp";
 					
 					//SCANNER Fichiers et sous dossiers
-					string[] stringfichiers = INI.GetValues(P, "Files&Folders");
+					string[] stringfichiers = ini.GetValues(lacibleduplugin, "Files&Folders");
 					
 					if(stringfichiers.Length >= 1){
 					globalfichiers = true;
@@ -165,8 +155,8 @@ namespace MultiCleaner
 					
 					for(int i = 0;i < stringfichiers.Length;i++){
 						
-						string C = stringfichiers[i];
-						if(Directory.Exists(C)){
+						string chemin = stringfichiers[i];
+						if(Directory.Exists(chemin)){
 							
 							// The bar wraps back to zero at 100, so a long scan keeps moving the
 							// bar instead of stopping full.
@@ -178,14 +168,14 @@ namespace MultiCleaner
 								TabControl1TabPageGlobalProgressBar.PerformStep();
 							});
 							
-							ScannerFichiersEtSousDossiersGlobal(C);
+							ScannerFichiersEtSousDossiersGlobal(chemin);
 							
 						}
 					}
 					
 					
 					//SCANNER Un fichier
-					string[] stringfichier = INI.GetValues(P, "File");
+					string[] stringfichier = ini.GetValues(lacibleduplugin, "File");
 					
 					if(stringfichier.Length >= 1){
 					globalfichiers = true;
@@ -193,8 +183,8 @@ namespace MultiCleaner
 					
 					for(int j = 0;j < stringfichier.Length;j++){
 						
-						string D = stringfichier[j];
-						if(File.Exists(D)){
+						string chemin = stringfichier[j];
+						if(File.Exists(chemin)){
 							
 							MiseAJourFenêtre(delegate {
 								if(TabControl1TabPageGlobalProgressBar.Value == 100){
@@ -204,14 +194,14 @@ namespace MultiCleaner
 								TabControl1TabPageGlobalProgressBar.PerformStep();
 							});
 							
-							ScannerUnFichierGlobal(D);
+							ScannerUnFichierGlobal(chemin);
 							
 						}
 					}
 					
 					
 					//SCANNER Une donnée
-					string[] stringdata = INI.GetValues(P, "Data");
+					string[] stringdata = ini.GetValues(lacibleduplugin, "Data");
 					
 					if(stringdata.Length >= 1){
 					globalfichiers = true;
@@ -223,11 +213,11 @@ namespace MultiCleaner
 							
 							int p1 = stringdata[k].IndexOf("|\\MultiCleanerSeparator/|");
 							
-							string E = stringdata[k].Substring(0, p1);
+							string chemin = stringdata[k].Substring(0, p1);
 							
 							// TrimStart(null) strips leading white space, so a part that is empty
 							// or only spaces makes the whole entry be ignored.
-							if(E.TrimStart(null).Length != 0){
+							if(chemin.TrimStart(null).Length != 0){
 							
 								// The data entry reads path, separator, section, separator, key.
 								// The section is cut from the first separator to the last, so a
@@ -241,16 +231,16 @@ namespace MultiCleaner
 									// long, so p1 + 25 is the first character after it. For
 									// example,
 									// "a.ini|\MultiCleanerSeparator/|S|\MultiCleanerSeparator/|K"
-									// gives E = "a.ini", F = "S" and G = "K".
-									string F = stringdata[k].Substring((p1 + 25), p2 - (p1 + 25));
+									// gives chemin = "a.ini", section = "S" and cle = "K".
+									string section = stringdata[k].Substring((p1 + 25), p2 - (p1 + 25));
 									
-									if(F.TrimStart(null).Length != 0){
+									if(section.TrimStart(null).Length != 0){
 									
-										string G = stringdata[k].Substring(p2 + 25);
+										string cle = stringdata[k].Substring(p2 + 25);
 										
-										if(G.TrimStart(null).Length != 0){
+										if(cle.TrimStart(null).Length != 0){
 											
-											if(File.Exists(E)){
+											if(File.Exists(chemin)){
 												
 												MiseAJourFenêtre(delegate {
 													if(TabControl1TabPageGlobalProgressBar.Value == 100){
@@ -260,7 +250,7 @@ namespace MultiCleaner
 													TabControl1TabPageGlobalProgressBar.PerformStep();
 												});
 												
-												ScannerUneDonnéeGlobal(E, F, G);
+												ScannerUneDonnéeGlobal(chemin, section, cle);
 												
 											}
 										}
@@ -272,7 +262,7 @@ namespace MultiCleaner
 					
 					
 					//SCANNER Fichiers par type ou nom
-					string[] stringfichierstype = INI.GetValues(P, "FilesByType");
+					string[] stringfichierstype = ini.GetValues(lacibleduplugin, "FilesByType");
 					
 					if(stringfichierstype.Length >= 1){
 					globalfichiers = true;
@@ -284,13 +274,13 @@ namespace MultiCleaner
 							
 							int p3 = stringfichierstype[l].IndexOf("|\\MultiCleanerSeparator/|");
 							
-							string H = stringfichierstype[l].Substring(0, p3);
-							if(H.TrimStart(null).Length != 0){
+							string chemin = stringfichierstype[l].Substring(0, p3);
+							if(chemin.TrimStart(null).Length != 0){
 								
-								string I = stringfichierstype[l].Substring(p3 + 25);
-								if(I.TrimStart(null).Length != 0){
+								string nomouextension = stringfichierstype[l].Substring(p3 + 25);
+								if(nomouextension.TrimStart(null).Length != 0){
 									
-									if(Directory.Exists(H)){
+									if(Directory.Exists(chemin)){
 										
 										MiseAJourFenêtre(delegate {
 											if(TabControl1TabPageGlobalProgressBar.Value == 100){
@@ -300,7 +290,7 @@ namespace MultiCleaner
 											TabControl1TabPageGlobalProgressBar.PerformStep();
 										});
 										
-										ScannerFichiersParNomOuExtensionGlobal(H, I);
+										ScannerFichiersParNomOuExtensionGlobal(chemin, nomouextension);
 										
 									}
 								}
@@ -310,7 +300,7 @@ namespace MultiCleaner
 					
 					
 					//SCANNER Valeurs et sous clés
-					string[] stringregistrekey = INI.GetValues(P, "Values&SubKeys");
+					string[] stringregistrekey = ini.GetValues(lacibleduplugin, "Values&SubKeys");
 					
 					for(int m = 0;m < stringregistrekey.Length;m++){
 						
@@ -328,7 +318,7 @@ namespace MultiCleaner
 					
 					
 					//SCANNER Une valeur d'une clé
-					string[] stringregistrevalue = INI.GetValues(P, "Value");
+					string[] stringregistrevalue = ini.GetValues(lacibleduplugin, "Value");
 					
 					for(int n = 0;n < stringregistrevalue.Length;n++){
 						
@@ -336,13 +326,13 @@ namespace MultiCleaner
 							
 							int p4 = stringregistrevalue[n].IndexOf("|\\MultiCleanerSeparator/|");
 							
-							string J = stringregistrevalue[n].Substring(0, p4);
+							string chemin = stringregistrevalue[n].Substring(0, p4);
 							
-							if(J.TrimStart(null).Length != 0){
+							if(chemin.TrimStart(null).Length != 0){
 							
-								string K = stringregistrevalue[n].Substring(p4 + 25);
+								string valeur = stringregistrevalue[n].Substring(p4 + 25);
 								
-								if(K.TrimStart(null).Length != 0){
+								if(valeur.TrimStart(null).Length != 0){
 							
 									MiseAJourFenêtre(delegate {
 										if(TabControl1TabPageGlobalProgressBar.Value == 100){
@@ -352,7 +342,7 @@ namespace MultiCleaner
 										TabControl1TabPageGlobalProgressBar.PerformStep();
 									});
 									
-									ScannerUneValeurGlobal(J, K);
+									ScannerUneValeurGlobal(chemin, valeur);
 									
 								}
 							}
@@ -367,123 +357,95 @@ namespace MultiCleaner
 							// Sizes under 1024 bytes are shown as a whole number of "Oc".
 							if(tailleplugin < 1024){
 							
-								ListViewItem.ListViewSubItem itsititsi = new ListViewItem.ListViewSubItem(ifp, nombreitems.ToString());
-								ifp.SubItems.Add(itsititsi);
-								ListViewItem.ListViewSubItem itsititsiZ = new ListViewItem.ListViewSubItem(ifp, tailleplugin.ToString() + " Oc");
-								ifp.SubItems.Add(itsititsiZ);
+								lviplugin.SubItems.Add(nombreitems.ToString());
+								lviplugin.SubItems.Add(tailleplugin.ToString() + " Oc");
 							
 							} else {
 							
-								double tailleplugin1024 = (tailleplugin / 1024);
+								double tailleko = tailleplugin / 1024;
 							
 								// Below 10 a size gets two decimals, below 100 one, and below 1000
 								// none, which keeps about three significant digits.
-								if(tailleplugin1024 >= 1 && tailleplugin1024 < 10){
+								if(tailleko >= 1 && tailleko < 10){
 
-									ListViewItem.ListViewSubItem itsititsi = new ListViewItem.ListViewSubItem(ifp, nombreitems.ToString());
-									ifp.SubItems.Add(itsititsi);
-									ListViewItem.ListViewSubItem itsititsiZ = new ListViewItem.ListViewSubItem(ifp, tailleplugin1024.ToString("F2") + " Ko");
-									ifp.SubItems.Add(itsititsiZ);
+									lviplugin.SubItems.Add(nombreitems.ToString());
+									lviplugin.SubItems.Add(tailleko.ToString("F2") + " Ko");
 								
-								} else if(tailleplugin1024 >= 10 && tailleplugin1024 < 100) {
+								} else if(tailleko >= 10 && tailleko < 100) {
 								
-									ListViewItem.ListViewSubItem itsititsi = new ListViewItem.ListViewSubItem(ifp, nombreitems.ToString());
-									ifp.SubItems.Add(itsititsi);
-									ListViewItem.ListViewSubItem itsititsiZ = new ListViewItem.ListViewSubItem(ifp, tailleplugin1024.ToString("F1") + " Ko");
-									ifp.SubItems.Add(itsititsiZ);
+									lviplugin.SubItems.Add(nombreitems.ToString());
+									lviplugin.SubItems.Add(tailleko.ToString("F1") + " Ko");
 								
-								} else if(tailleplugin1024 >= 100 && tailleplugin1024 < 1000) {
+								} else if(tailleko >= 100 && tailleko < 1000) {
 								
-									ListViewItem.ListViewSubItem itsititsi = new ListViewItem.ListViewSubItem(ifp, nombreitems.ToString());
-									ifp.SubItems.Add(itsititsi);
-									ListViewItem.ListViewSubItem itsititsiZ = new ListViewItem.ListViewSubItem(ifp, tailleplugin1024.ToString("F0") + " Ko");
-									ifp.SubItems.Add(itsititsiZ);
+									lviplugin.SubItems.Add(nombreitems.ToString());
+									lviplugin.SubItems.Add(tailleko.ToString("F0") + " Ko");
 								
 								} else {
 								
-									double tailleplugin10242 = (tailleplugin1024 / 1024);
+									double taillemo = tailleko / 1024;
 								
 									// Values from 1000 to 1023 Ko switch to Mo, so a size never shows
 									// four integer digits. For example, 1,040,000 bytes is about
 									// 1015.6 Ko and shows as "0.99 Mo". The Go and To levels below
 									// follow the same rule.
-									if(tailleplugin1024 >= 1000 && tailleplugin1024 < 1024){
+									if(tailleko >= 1000 && tailleko < 1024){
 
-										ListViewItem.ListViewSubItem itsititsi = new ListViewItem.ListViewSubItem(ifp, nombreitems.ToString());
-										ifp.SubItems.Add(itsititsi);
-										ListViewItem.ListViewSubItem itsititsiZ = new ListViewItem.ListViewSubItem(ifp, tailleplugin10242.ToString("F2") + " Mo");
-										ifp.SubItems.Add(itsititsiZ);
+										lviplugin.SubItems.Add(nombreitems.ToString());
+										lviplugin.SubItems.Add(taillemo.ToString("F2") + " Mo");
 									
-									} else if(tailleplugin10242 >= 1 && tailleplugin10242 < 10){
+									} else if(taillemo >= 1 && taillemo < 10){
 									
-										ListViewItem.ListViewSubItem itsititsi = new ListViewItem.ListViewSubItem(ifp, nombreitems.ToString());
-										ifp.SubItems.Add(itsititsi);
-										ListViewItem.ListViewSubItem itsititsiZ = new ListViewItem.ListViewSubItem(ifp, tailleplugin10242.ToString("F2") + " Mo");
-										ifp.SubItems.Add(itsititsiZ);
+										lviplugin.SubItems.Add(nombreitems.ToString());
+										lviplugin.SubItems.Add(taillemo.ToString("F2") + " Mo");
 									
-									} else if(tailleplugin10242 >= 10 && tailleplugin10242 < 100){
+									} else if(taillemo >= 10 && taillemo < 100){
 
-										ListViewItem.ListViewSubItem itsititsi = new ListViewItem.ListViewSubItem(ifp, nombreitems.ToString());
-										ifp.SubItems.Add(itsititsi);
-										ListViewItem.ListViewSubItem itsititsiZ = new ListViewItem.ListViewSubItem(ifp, tailleplugin10242.ToString("F1") + " Mo");
-										ifp.SubItems.Add(itsititsiZ);
+										lviplugin.SubItems.Add(nombreitems.ToString());
+										lviplugin.SubItems.Add(taillemo.ToString("F1") + " Mo");
 									
-									} else if(tailleplugin10242 >= 100 && tailleplugin10242 < 1000){
+									} else if(taillemo >= 100 && taillemo < 1000){
 									
-										ListViewItem.ListViewSubItem itsititsi = new ListViewItem.ListViewSubItem(ifp, nombreitems.ToString());
-										ifp.SubItems.Add(itsititsi);
-										ListViewItem.ListViewSubItem itsititsiZ = new ListViewItem.ListViewSubItem(ifp, tailleplugin10242.ToString("F0") + " Mo");
-										ifp.SubItems.Add(itsititsiZ);
+										lviplugin.SubItems.Add(nombreitems.ToString());
+										lviplugin.SubItems.Add(taillemo.ToString("F0") + " Mo");
 									
 									} else {
 									
-										double tailleplugin102422 = (tailleplugin10242 / 1024);
+										double taillego = taillemo / 1024;
 									
-										if(tailleplugin10242 >= 1000 && tailleplugin10242 < 1024){
+										if(taillemo >= 1000 && taillemo < 1024){
 
-											ListViewItem.ListViewSubItem itsititsi = new ListViewItem.ListViewSubItem(ifp, nombreitems.ToString());
-											ifp.SubItems.Add(itsititsi);
-											ListViewItem.ListViewSubItem itsititsiZ = new ListViewItem.ListViewSubItem(ifp, tailleplugin102422.ToString("F2") + " Go");
-											ifp.SubItems.Add(itsititsiZ);
+											lviplugin.SubItems.Add(nombreitems.ToString());
+											lviplugin.SubItems.Add(taillego.ToString("F2") + " Go");
 									
-										} else if(tailleplugin102422 >= 1 && tailleplugin102422 < 10){
+										} else if(taillego >= 1 && taillego < 10){
 										
-											ListViewItem.ListViewSubItem itsititsi = new ListViewItem.ListViewSubItem(ifp, nombreitems.ToString());
-											ifp.SubItems.Add(itsititsi);
-											ListViewItem.ListViewSubItem itsititsiZ = new ListViewItem.ListViewSubItem(ifp, tailleplugin102422.ToString("F2") + " Go");
-											ifp.SubItems.Add(itsititsiZ);
+											lviplugin.SubItems.Add(nombreitems.ToString());
+											lviplugin.SubItems.Add(taillego.ToString("F2") + " Go");
 										
-										} else if(tailleplugin102422 >= 10 && tailleplugin102422 < 100){
+										} else if(taillego >= 10 && taillego < 100){
 
-											ListViewItem.ListViewSubItem itsititsi = new ListViewItem.ListViewSubItem(ifp, nombreitems.ToString());
-											ifp.SubItems.Add(itsititsi);
-											ListViewItem.ListViewSubItem itsititsiZ = new ListViewItem.ListViewSubItem(ifp, tailleplugin102422.ToString("F1") + " Go");
-											ifp.SubItems.Add(itsititsiZ);
+											lviplugin.SubItems.Add(nombreitems.ToString());
+											lviplugin.SubItems.Add(taillego.ToString("F1") + " Go");
 										
-										} else if(tailleplugin102422 >= 100 && tailleplugin102422 < 1000){
+										} else if(taillego >= 100 && taillego < 1000){
 										
-											ListViewItem.ListViewSubItem itsititsi = new ListViewItem.ListViewSubItem(ifp, nombreitems.ToString());
-											ifp.SubItems.Add(itsititsi);
-											ListViewItem.ListViewSubItem itsititsiZ = new ListViewItem.ListViewSubItem(ifp, tailleplugin102422.ToString("F0") + " Go");
-											ifp.SubItems.Add(itsititsiZ);
+											lviplugin.SubItems.Add(nombreitems.ToString());
+											lviplugin.SubItems.Add(taillego.ToString("F0") + " Go");
 										
 										} else {
 										
-											double tailleplugin1024222 = (tailleplugin102422 / 1024);
+											double tailleto = taillego / 1024;
 										
-											if(tailleplugin102422 >= 1000 && tailleplugin102422 < 1024){
+											if(taillego >= 1000 && taillego < 1024){
 
-												ListViewItem.ListViewSubItem itsititsi = new ListViewItem.ListViewSubItem(ifp, nombreitems.ToString());
-												ifp.SubItems.Add(itsititsi);
-												ListViewItem.ListViewSubItem itsititsiZ = new ListViewItem.ListViewSubItem(ifp, tailleplugin1024222.ToString("F2") + " To");
-												ifp.SubItems.Add(itsititsiZ);
+												lviplugin.SubItems.Add(nombreitems.ToString());
+												lviplugin.SubItems.Add(tailleto.ToString("F2") + " To");
 									
-											} else if(tailleplugin1024222 >= 1){
+											} else if(tailleto >= 1){
 										
-												ListViewItem.ListViewSubItem itsititsi = new ListViewItem.ListViewSubItem(ifp, nombreitems.ToString());
-												ifp.SubItems.Add(itsititsi);
-												ListViewItem.ListViewSubItem itsititsiZ = new ListViewItem.ListViewSubItem(ifp, tailleplugin1024222.ToString("F0") + " To");
-												ifp.SubItems.Add(itsititsiZ);
+												lviplugin.SubItems.Add(nombreitems.ToString());
+												lviplugin.SubItems.Add(tailleto.ToString("F0") + " To");
 										
 											}
 										}
@@ -491,10 +453,8 @@ namespace MultiCleaner
 								}
 							}
 						} else {
-							ListViewItem.ListViewSubItem itsititsi = new ListViewItem.ListViewSubItem(ifp, nombreitems.ToString());
-							ifp.SubItems.Add(itsititsi);
-							ListViewItem.ListViewSubItem itsititsiZ = new ListViewItem.ListViewSubItem(ifp, "n/a");
-							ifp.SubItems.Add(itsititsiZ);
+							lviplugin.SubItems.Add(nombreitems.ToString());
+							lviplugin.SubItems.Add("n/a");
 						}
 					});
 					
@@ -518,8 +478,8 @@ namespace MultiCleaner
 					ListViewItem globaux = new ListViewItem();
 					TabControl1TabPageGlobalListView.Items.Add(globaux);
 				
-					ListViewItem iit = new ListViewItem("Total");
-					TabControl1TabPageGlobalListView.Items.Add(iit);
+					ListViewItem lvitotal = new ListViewItem("Total");
+					TabControl1TabPageGlobalListView.Items.Add(lvitotal);
 				
 					// globalfichiers is set only when some plugin has file or data entries. Otherwise
 					// the total size shows "n/a".
@@ -527,117 +487,89 @@ namespace MultiCleaner
 						
 							if(tailletotal < 1024){
 						
-								ListViewItem.ListViewSubItem total = new ListViewItem.ListViewSubItem(iit, nombreitemstotal.ToString());
-								iit.SubItems.Add(total);
-								ListViewItem.ListViewSubItem total1 = new ListViewItem.ListViewSubItem(iit, tailletotal.ToString() + " Oc");
-								iit.SubItems.Add(total1);
+								lvitotal.SubItems.Add(nombreitemstotal.ToString());
+								lvitotal.SubItems.Add(tailletotal.ToString() + " Oc");
 							
 							} else {
 							
-								double tailleplugin1024 = (tailletotal / 1024);
+								double tailleko = tailletotal / 1024;
 							
-								if(tailleplugin1024 >= 1 && tailleplugin1024 < 10){
+								if(tailleko >= 1 && tailleko < 10){
 
-									ListViewItem.ListViewSubItem total = new ListViewItem.ListViewSubItem(iit, nombreitemstotal.ToString());
-									iit.SubItems.Add(total);
-									ListViewItem.ListViewSubItem total1 = new ListViewItem.ListViewSubItem(iit, tailleplugin1024.ToString("F2") + " Ko");
-									iit.SubItems.Add(total1);
+									lvitotal.SubItems.Add(nombreitemstotal.ToString());
+									lvitotal.SubItems.Add(tailleko.ToString("F2") + " Ko");
 								
-								} else if(tailleplugin1024 >= 10 && tailleplugin1024 < 100) {
+								} else if(tailleko >= 10 && tailleko < 100) {
 								
-									ListViewItem.ListViewSubItem total = new ListViewItem.ListViewSubItem(iit, nombreitemstotal.ToString());
-									iit.SubItems.Add(total);
-									ListViewItem.ListViewSubItem total1 = new ListViewItem.ListViewSubItem(iit, tailleplugin1024.ToString("F1") + " Ko");
-									iit.SubItems.Add(total1);
+									lvitotal.SubItems.Add(nombreitemstotal.ToString());
+									lvitotal.SubItems.Add(tailleko.ToString("F1") + " Ko");
 								
-								} else if(tailleplugin1024 >= 100 && tailleplugin1024 < 1000) {
+								} else if(tailleko >= 100 && tailleko < 1000) {
 								
-									ListViewItem.ListViewSubItem total = new ListViewItem.ListViewSubItem(iit, nombreitemstotal.ToString());
-									iit.SubItems.Add(total);
-									ListViewItem.ListViewSubItem total1 = new ListViewItem.ListViewSubItem(iit, tailleplugin1024.ToString("F0") + " Ko");
-									iit.SubItems.Add(total1);
+									lvitotal.SubItems.Add(nombreitemstotal.ToString());
+									lvitotal.SubItems.Add(tailleko.ToString("F0") + " Ko");
 								
 								} else {
 								
-									double tailleplugin10242 = (tailleplugin1024 / 1024);
+									double taillemo = tailleko / 1024;
 								
-									if(tailleplugin1024 >= 1000 && tailleplugin1024 < 1024){
+									if(tailleko >= 1000 && tailleko < 1024){
 
-										ListViewItem.ListViewSubItem total = new ListViewItem.ListViewSubItem(iit, nombreitemstotal.ToString());
-										iit.SubItems.Add(total);
-										ListViewItem.ListViewSubItem total1 = new ListViewItem.ListViewSubItem(iit, tailleplugin10242.ToString("F2") + " Mo");
-										iit.SubItems.Add(total1);
+										lvitotal.SubItems.Add(nombreitemstotal.ToString());
+										lvitotal.SubItems.Add(taillemo.ToString("F2") + " Mo");
 									
-									} else if(tailleplugin10242 >= 1 && tailleplugin10242 < 10){
+									} else if(taillemo >= 1 && taillemo < 10){
 									
-										ListViewItem.ListViewSubItem total = new ListViewItem.ListViewSubItem(iit, nombreitemstotal.ToString());
-										iit.SubItems.Add(total);
-										ListViewItem.ListViewSubItem total1 = new ListViewItem.ListViewSubItem(iit, tailleplugin10242.ToString("F2") + " Mo");
-										iit.SubItems.Add(total1);
+										lvitotal.SubItems.Add(nombreitemstotal.ToString());
+										lvitotal.SubItems.Add(taillemo.ToString("F2") + " Mo");
 									
-									} else if(tailleplugin10242 >= 10 && tailleplugin10242 < 100){
+									} else if(taillemo >= 10 && taillemo < 100){
 
-										ListViewItem.ListViewSubItem total = new ListViewItem.ListViewSubItem(iit, nombreitemstotal.ToString());
-										iit.SubItems.Add(total);
-										ListViewItem.ListViewSubItem total1 = new ListViewItem.ListViewSubItem(iit, tailleplugin10242.ToString("F1") + " Mo");
-										iit.SubItems.Add(total1);
+										lvitotal.SubItems.Add(nombreitemstotal.ToString());
+										lvitotal.SubItems.Add(taillemo.ToString("F1") + " Mo");
 									
-									} else if(tailleplugin10242 >= 100 && tailleplugin10242 < 1000){
+									} else if(taillemo >= 100 && taillemo < 1000){
 									
-										ListViewItem.ListViewSubItem total = new ListViewItem.ListViewSubItem(iit, nombreitemstotal.ToString());
-										iit.SubItems.Add(total);
-										ListViewItem.ListViewSubItem total1 = new ListViewItem.ListViewSubItem(iit, tailleplugin10242.ToString("F0") + " Mo");
-										iit.SubItems.Add(total1);
+										lvitotal.SubItems.Add(nombreitemstotal.ToString());
+										lvitotal.SubItems.Add(taillemo.ToString("F0") + " Mo");
 									
 									} else {
 									
-										double tailleplugin102422 = (tailleplugin10242 / 1024);
+										double taillego = taillemo / 1024;
 									
-										if(tailleplugin10242 >= 1000 && tailleplugin10242 < 1024){
+										if(taillemo >= 1000 && taillemo < 1024){
 
-											ListViewItem.ListViewSubItem total = new ListViewItem.ListViewSubItem(iit, nombreitemstotal.ToString());
-											iit.SubItems.Add(total);
-											ListViewItem.ListViewSubItem total1 = new ListViewItem.ListViewSubItem(iit, tailleplugin102422.ToString("F2") + " Go");
-											iit.SubItems.Add(total1);
+											lvitotal.SubItems.Add(nombreitemstotal.ToString());
+											lvitotal.SubItems.Add(taillego.ToString("F2") + " Go");
 									
-										} else if(tailleplugin102422 >= 1 && tailleplugin102422 < 10){
+										} else if(taillego >= 1 && taillego < 10){
 										
-											ListViewItem.ListViewSubItem total = new ListViewItem.ListViewSubItem(iit, nombreitemstotal.ToString());
-											iit.SubItems.Add(total);
-											ListViewItem.ListViewSubItem total1 = new ListViewItem.ListViewSubItem(iit, tailleplugin102422.ToString("F2") + " Go");
-											iit.SubItems.Add(total1);
+											lvitotal.SubItems.Add(nombreitemstotal.ToString());
+											lvitotal.SubItems.Add(taillego.ToString("F2") + " Go");
 										
-										} else if(tailleplugin102422 >= 10 && tailleplugin102422 < 100){
+										} else if(taillego >= 10 && taillego < 100){
 
-											ListViewItem.ListViewSubItem total = new ListViewItem.ListViewSubItem(iit, nombreitemstotal.ToString());
-											iit.SubItems.Add(total);
-											ListViewItem.ListViewSubItem total1 = new ListViewItem.ListViewSubItem(iit, tailleplugin102422.ToString("F1") + " Go");
-											iit.SubItems.Add(total1);
+											lvitotal.SubItems.Add(nombreitemstotal.ToString());
+											lvitotal.SubItems.Add(taillego.ToString("F1") + " Go");
 										
-										} else if(tailleplugin102422 >= 100 && tailleplugin102422 < 1000){
+										} else if(taillego >= 100 && taillego < 1000){
 										
-											ListViewItem.ListViewSubItem total = new ListViewItem.ListViewSubItem(iit, nombreitemstotal.ToString());
-											iit.SubItems.Add(total);
-											ListViewItem.ListViewSubItem total1 = new ListViewItem.ListViewSubItem(iit, tailleplugin102422.ToString("F0") + " Go");
-											iit.SubItems.Add(total1);
+											lvitotal.SubItems.Add(nombreitemstotal.ToString());
+											lvitotal.SubItems.Add(taillego.ToString("F0") + " Go");
 										
 										} else {
 										
-											double tailleplugin1024222 = (tailleplugin102422 / 1024);
+											double tailleto = taillego / 1024;
 										
-											if(tailleplugin102422 >= 1000 && tailleplugin102422 < 1024){
+											if(taillego >= 1000 && taillego < 1024){
 
-												ListViewItem.ListViewSubItem total = new ListViewItem.ListViewSubItem(iit, nombreitemstotal.ToString());
-												iit.SubItems.Add(total);
-												ListViewItem.ListViewSubItem total1 = new ListViewItem.ListViewSubItem(iit, tailleplugin1024222.ToString("F2") + " To");
-												iit.SubItems.Add(total1);
+												lvitotal.SubItems.Add(nombreitemstotal.ToString());
+												lvitotal.SubItems.Add(tailleto.ToString("F2") + " To");
 									
-											} else if(tailleplugin1024222 >= 1){
+											} else if(tailleto >= 1){
 										
-												ListViewItem.ListViewSubItem total = new ListViewItem.ListViewSubItem(iit, nombreitemstotal.ToString());
-												iit.SubItems.Add(total);
-												ListViewItem.ListViewSubItem total1 = new ListViewItem.ListViewSubItem(iit, tailleplugin1024222.ToString("F0") + " To");
-												iit.SubItems.Add(total1);
+												lvitotal.SubItems.Add(nombreitemstotal.ToString());
+												lvitotal.SubItems.Add(tailleto.ToString("F0") + " To");
 										
 											}
 										}
@@ -645,10 +577,8 @@ namespace MultiCleaner
 								}
 							}
 						} else {
-							ListViewItem.ListViewSubItem total = new ListViewItem.ListViewSubItem(iit, nombreitemstotal.ToString());
-							iit.SubItems.Add(total);
-							ListViewItem.ListViewSubItem totalz = new ListViewItem.ListViewSubItem(iit, "n/a");
-							iit.SubItems.Add(totalz);
+							lvitotal.SubItems.Add(nombreitemstotal.ToString());
+							lvitotal.SubItems.Add("n/a");
 						}
 				}
 			});
@@ -748,14 +678,14 @@ namespace MultiCleaner
 			if(arrayglobal.Contains(chemin)){
 			} else {
 			
-				IniFile INI = new IniFile();
+				IniFile ini = new IniFile();
 				
 				try
 				{
-					string[] keys = INI.GetKeys(chemin, section);
+					string[] keys = ini.GetKeys(chemin, section);
 					for(int i = 0;i < keys.Length;i++){
 						if(keys[i] == clé){
-							string vl = INI.GetValue(chemin, section, keys[i]);
+							string vl = ini.GetValue(chemin, section, keys[i]);
 							string donnee = chemin + " [Data] " + keys[i] + "=" + vl;
 							if(!arrayglobal.Contains(donnee)){
 								
