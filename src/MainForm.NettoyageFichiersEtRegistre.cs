@@ -562,9 +562,9 @@ namespace MultiCleaner
                         try
                         {
                                 //BackUp des éléments sélectionnés des trois ComboBox
-                                object GOLDTPGOLDCBOLDI = TabControl1TabPageGlobalComboBox.SelectedItem;
-                                object FOLDTPGOLDCBOLDI = TabControl1TabPageFichiersComboBox.SelectedItem;
-                                object ROLDTPGOLDCBOLDI = TabControl1TabPageRegistreComboBox.SelectedItem;
+                                object global = TabControl1TabPageGlobalComboBox.SelectedItem;
+                                object fichiers = TabControl1TabPageFichiersComboBox.SelectedItem;
+                                object registre = TabControl1TabPageRegistreComboBox.SelectedItem;
 
                                 //Effacer les items des trois ComboBox
                                 TabControl1TabPageGlobalComboBox.Items.Clear();
@@ -584,9 +584,9 @@ namespace MultiCleaner
                                 }
 
                                 //Resélectionner les éléments des trois ComboBox grâce aux BackUps dans...
-                                TabControl1TabPageGlobalComboBox.SelectedItem = GOLDTPGOLDCBOLDI;
-                                TabControl1TabPageFichiersComboBox.SelectedItem = FOLDTPGOLDCBOLDI;
-                                TabControl1TabPageRegistreComboBox.SelectedItem = ROLDTPGOLDCBOLDI;
+                                TabControl1TabPageGlobalComboBox.SelectedItem = global;
+                                TabControl1TabPageFichiersComboBox.SelectedItem = fichiers;
+                                TabControl1TabPageRegistreComboBox.SelectedItem = registre;
                         }
                         catch
                         {
@@ -597,13 +597,13 @@ namespace MultiCleaner
                 public void TabControl1TabPageRegistreComboBoxSelectionChangeCommitted(object sender, EventArgs e)
                 {
                         //Obtenir l'élément sélectionné
-                        object selectedItemOfTheTabPageRegistreComboBox = TabControl1TabPageRegistreComboBox.SelectedItem;
+                        object fic = TabControl1TabPageRegistreComboBox.SelectedItem;
 
                         //Convertir l'élément sélectionné en string
-                        string selectedItemOfTheTabPageRegistreComboBoxConvertedInString = selectedItemOfTheTabPageRegistreComboBox.ToString();
+                        string fichier = fic.ToString();
 
                         //Charger les réglages de la configuration pour Clé/Valeur correstpondant au fichier de configuration sélectionné
-                        ChargerFDC(selectedItemOfTheTabPageRegistreComboBoxConvertedInString);
+                        ChargerFDC(fichier);
 
                         //Rendre l'application active
                         if (TabControl1TabPageOptionsGénéralComboBoxSkin.SelectedIndex != -1)
@@ -823,23 +823,23 @@ namespace MultiCleaner
                                 }
                                 try
                                 {
-                                        string[] soussles = classesroot.OpenSubKey(chemin.Substring(@"HKEY_CLASSES_ROOT\".Length), false).GetSubKeyNames();
-                                        for (int i = 0; i < soussles.Length; i++)
+                                        string[] sousclés = classesroot.OpenSubKey(chemin.Substring(@"HKEY_CLASSES_ROOT\".Length), false).GetSubKeyNames();
+                                        for (int i = 0; i < sousclés.Length; i++)
                                         {
                                                 // Every direct subkey is listed and counted before
                                                 // any recursion. The recursion then counts that
                                                 // subkey's own values and children.
-                                                if (!(arrayregistre.Contains(chemin + @"\" + soussles[i])))
+                                                if (!(arrayregistre.Contains(chemin + @"\" + sousclés[i])))
                                                 {
                                                         nombreclés++;
-                                                        arrayregistre.Add(chemin + @"\" + soussles[i]);
+                                                        arrayregistre.Add(chemin + @"\" + sousclés[i]);
                                                 }
                                         }
-                                        for (int i = 0; i < soussles.Length; i++)
+                                        for (int i = 0; i < sousclés.Length; i++)
                                         {
                                                 // The scan recurses into every subkey with no depth
                                                 // limit.
-                                                ScannerValeursEtSousClés(chemin + @"\" + soussles[i]);
+                                                ScannerValeursEtSousClés(chemin + @"\" + sousclés[i]);
                                         }
                                 }
                                 catch
@@ -868,18 +868,18 @@ namespace MultiCleaner
                                 }
                                 try
                                 {
-                                        string[] soussles = currentuser.OpenSubKey(chemin.Substring(@"HKEY_CURRENT_USER\".Length), false).GetSubKeyNames();
-                                        for (int i = 0; i < soussles.Length; i++)
+                                        string[] sousclés = currentuser.OpenSubKey(chemin.Substring(@"HKEY_CURRENT_USER\".Length), false).GetSubKeyNames();
+                                        for (int i = 0; i < sousclés.Length; i++)
                                         {
-                                                if (!(arrayregistre.Contains(chemin + @"\" + soussles[i])))
+                                                if (!(arrayregistre.Contains(chemin + @"\" + sousclés[i])))
                                                 {
                                                         nombreclés++;
-                                                        arrayregistre.Add(chemin + @"\" + soussles[i]);
+                                                        arrayregistre.Add(chemin + @"\" + sousclés[i]);
                                                 }
                                         }
-                                        for (int i = 0; i < soussles.Length; i++)
+                                        for (int i = 0; i < sousclés.Length; i++)
                                         {
-                                                ScannerValeursEtSousClés(chemin + @"\" + soussles[i]);
+                                                ScannerValeursEtSousClés(chemin + @"\" + sousclés[i]);
                                         }
                                 }
                                 catch
@@ -908,18 +908,18 @@ namespace MultiCleaner
                                 }
                                 try
                                 {
-                                        string[] soussles = localmachine.OpenSubKey(chemin.Substring(@"HKEY_LOCAL_MACHINE\".Length), false).GetSubKeyNames();
-                                        for (int i = 0; i < soussles.Length; i++)
+                                        string[] sousclés = localmachine.OpenSubKey(chemin.Substring(@"HKEY_LOCAL_MACHINE\".Length), false).GetSubKeyNames();
+                                        for (int i = 0; i < sousclés.Length; i++)
                                         {
-                                                if (!(arrayregistre.Contains(chemin + @"\" + soussles[i])))
+                                                if (!(arrayregistre.Contains(chemin + @"\" + sousclés[i])))
                                                 {
                                                         nombreclés++;
-                                                        arrayregistre.Add(chemin + @"\" + soussles[i]);
+                                                        arrayregistre.Add(chemin + @"\" + sousclés[i]);
                                                 }
                                         }
-                                        for (int i = 0; i < soussles.Length; i++)
+                                        for (int i = 0; i < sousclés.Length; i++)
                                         {
-                                                ScannerValeursEtSousClés(chemin + @"\" + soussles[i]);
+                                                ScannerValeursEtSousClés(chemin + @"\" + sousclés[i]);
                                         }
                                 }
                                 catch
@@ -948,18 +948,18 @@ namespace MultiCleaner
                                 }
                                 try
                                 {
-                                        string[] soussles = users.OpenSubKey(chemin.Substring(@"HKEY_USERS\".Length), false).GetSubKeyNames();
-                                        for (int i = 0; i < soussles.Length; i++)
+                                        string[] sousclés = users.OpenSubKey(chemin.Substring(@"HKEY_USERS\".Length), false).GetSubKeyNames();
+                                        for (int i = 0; i < sousclés.Length; i++)
                                         {
-                                                if (!(arrayregistre.Contains(chemin + @"\" + soussles[i])))
+                                                if (!(arrayregistre.Contains(chemin + @"\" + sousclés[i])))
                                                 {
                                                         nombreclés++;
-                                                        arrayregistre.Add(chemin + @"\" + soussles[i]);
+                                                        arrayregistre.Add(chemin + @"\" + sousclés[i]);
                                                 }
                                         }
-                                        for (int i = 0; i < soussles.Length; i++)
+                                        for (int i = 0; i < sousclés.Length; i++)
                                         {
-                                                ScannerValeursEtSousClés(chemin + @"\" + soussles[i]);
+                                                ScannerValeursEtSousClés(chemin + @"\" + sousclés[i]);
                                         }
                                 }
                                 catch
@@ -988,18 +988,18 @@ namespace MultiCleaner
                                 }
                                 try
                                 {
-                                        string[] soussles = currentconfig.OpenSubKey(chemin.Substring(@"HKEY_CURRENT_CONFIG\".Length), false).GetSubKeyNames();
-                                        for (int i = 0; i < soussles.Length; i++)
+                                        string[] sousclés = currentconfig.OpenSubKey(chemin.Substring(@"HKEY_CURRENT_CONFIG\".Length), false).GetSubKeyNames();
+                                        for (int i = 0; i < sousclés.Length; i++)
                                         {
-                                                if (!(arrayregistre.Contains(chemin + @"\" + soussles[i])))
+                                                if (!(arrayregistre.Contains(chemin + @"\" + sousclés[i])))
                                                 {
                                                         nombreclés++;
-                                                        arrayregistre.Add(chemin + @"\" + soussles[i]);
+                                                        arrayregistre.Add(chemin + @"\" + sousclés[i]);
                                                 }
                                         }
-                                        for (int i = 0; i < soussles.Length; i++)
+                                        for (int i = 0; i < sousclés.Length; i++)
                                         {
-                                                ScannerValeursEtSousClés(chemin + @"\" + soussles[i]);
+                                                ScannerValeursEtSousClés(chemin + @"\" + sousclés[i]);
                                         }
                                 }
                                 catch
@@ -1259,15 +1259,15 @@ namespace MultiCleaner
                                 }
                                 try
                                 {
-                                        string[] soussles = classesroot.OpenSubKey(chemin.Substring(@"HKEY_CLASSES_ROOT\".Length), false).GetSubKeyNames();
-                                        for (int i = 0; i < soussles.Length; i++)
+                                        string[] sousclés = classesroot.OpenSubKey(chemin.Substring(@"HKEY_CLASSES_ROOT\".Length), false).GetSubKeyNames();
+                                        for (int i = 0; i < sousclés.Length; i++)
                                         {
                                                 try
                                                 {
                                                         // DeleteSubKeyTree removes each subkey with
                                                         // everything below it. The listed key itself stays,
                                                         // now emptied.
-                                                        classesroot.OpenSubKey(chemin.Substring(@"HKEY_CLASSES_ROOT\".Length), true).DeleteSubKeyTree(soussles[i]);
+                                                        classesroot.OpenSubKey(chemin.Substring(@"HKEY_CLASSES_ROOT\".Length), true).DeleteSubKeyTree(sousclés[i]);
                                                 }
                                                 catch
                                                 {
@@ -1302,12 +1302,12 @@ namespace MultiCleaner
                                 }
                                 try
                                 {
-                                        string[] soussles = currentuser.OpenSubKey(chemin.Substring(@"HKEY_CURRENT_USER\".Length), false).GetSubKeyNames();
-                                        for (int i = 0; i < soussles.Length; i++)
+                                        string[] sousclés = currentuser.OpenSubKey(chemin.Substring(@"HKEY_CURRENT_USER\".Length), false).GetSubKeyNames();
+                                        for (int i = 0; i < sousclés.Length; i++)
                                         {
                                                 try
                                                 {
-                                                        currentuser.OpenSubKey(chemin.Substring(@"HKEY_CURRENT_USER\".Length), true).DeleteSubKeyTree(soussles[i]);
+                                                        currentuser.OpenSubKey(chemin.Substring(@"HKEY_CURRENT_USER\".Length), true).DeleteSubKeyTree(sousclés[i]);
                                                 }
                                                 catch
                                                 {
@@ -1342,12 +1342,12 @@ namespace MultiCleaner
                                 }
                                 try
                                 {
-                                        string[] soussles = localmachine.OpenSubKey(chemin.Substring(@"HKEY_LOCAL_MACHINE\".Length), false).GetSubKeyNames();
-                                        for (int i = 0; i < soussles.Length; i++)
+                                        string[] sousclés = localmachine.OpenSubKey(chemin.Substring(@"HKEY_LOCAL_MACHINE\".Length), false).GetSubKeyNames();
+                                        for (int i = 0; i < sousclés.Length; i++)
                                         {
                                                 try
                                                 {
-                                                        localmachine.OpenSubKey(chemin.Substring(@"HKEY_LOCAL_MACHINE\".Length), true).DeleteSubKeyTree(soussles[i]);
+                                                        localmachine.OpenSubKey(chemin.Substring(@"HKEY_LOCAL_MACHINE\".Length), true).DeleteSubKeyTree(sousclés[i]);
                                                 }
                                                 catch
                                                 {
@@ -1382,12 +1382,12 @@ namespace MultiCleaner
                                 }
                                 try
                                 {
-                                        string[] soussles = users.OpenSubKey(chemin.Substring(@"HKEY_USERS\".Length), false).GetSubKeyNames();
-                                        for (int i = 0; i < soussles.Length; i++)
+                                        string[] sousclés = users.OpenSubKey(chemin.Substring(@"HKEY_USERS\".Length), false).GetSubKeyNames();
+                                        for (int i = 0; i < sousclés.Length; i++)
                                         {
                                                 try
                                                 {
-                                                        users.OpenSubKey(chemin.Substring(@"HKEY_USERS\".Length), true).DeleteSubKeyTree(soussles[i]);
+                                                        users.OpenSubKey(chemin.Substring(@"HKEY_USERS\".Length), true).DeleteSubKeyTree(sousclés[i]);
                                                 }
                                                 catch
                                                 {
@@ -1422,12 +1422,12 @@ namespace MultiCleaner
                                 }
                                 try
                                 {
-                                        string[] soussles = currentconfig.OpenSubKey(chemin.Substring(@"HKEY_CURRENT_CONFIG\".Length), false).GetSubKeyNames();
-                                        for (int i = 0; i < soussles.Length; i++)
+                                        string[] sousclés = currentconfig.OpenSubKey(chemin.Substring(@"HKEY_CURRENT_CONFIG\".Length), false).GetSubKeyNames();
+                                        for (int i = 0; i < sousclés.Length; i++)
                                         {
                                                 try
                                                 {
-                                                        currentconfig.OpenSubKey(chemin.Substring(@"HKEY_CURRENT_CONFIG\".Length), true).DeleteSubKeyTree(soussles[i]);
+                                                        currentconfig.OpenSubKey(chemin.Substring(@"HKEY_CURRENT_CONFIG\".Length), true).DeleteSubKeyTree(sousclés[i]);
                                                 }
                                                 catch
                                                 {

@@ -26,63 +26,63 @@ namespace MultiCleaner {
             // The path must contain a backslash. Without one, IndexOf returns -1 and Substring(0,
             // -1) throws outside any try, so the exception reaches the caller. Root-only paths
             // like "HKEY_USERS" are not accepted.
-            string hklm = chemin.Substring(0, chemin.IndexOf("\\"));
+            string lecteurracine = chemin.Substring(0, chemin.IndexOf("\\"));
 
-            if(hklm == HKEY_CLASSES_ROOT.Name) {
+            if(lecteurracine == HKEY_CLASSES_ROOT.Name) {
                 // 18 is the length of "HKEY_CLASSES_ROOT\" (17 characters plus the backslash), so
                 // only the relative subkey path is passed to OpenSubKey.
-                try { string[] toto = HKEY_CLASSES_ROOT.OpenSubKey(chemin.Substring(18), false).GetValueNames();
+                try { string[] valeurs = HKEY_CLASSES_ROOT.OpenSubKey(chemin.Substring(18), false).GetValueNames();
                       // Entries are stored as "path [Value] name" so they stay distinct from
                       // subkey entries ("path\name"). The linear Contains check keeps each item
                       // from being counted twice, which makes a large tree scan quadratic in the
                       // number of items.
-                      for(int i = 0; i < toto.Length; i++) { if(!arrayglobal.Contains(chemin + " [Value] " + toto[i])) { nombreitems++; nombreitemstotal++; arrayglobal.Add(chemin + " [Value] " + toto[i]); } } } catch { }
+                      for(int i = 0; i < valeurs.Length; i++) { if(!arrayglobal.Contains(chemin + " [Value] " + valeurs[i])) { nombreitems++; nombreitemstotal++; arrayglobal.Add(chemin + " [Value] " + valeurs[i]); } } } catch { }
                 // Subkey names are listed before the recursion, so a parent's children appear
                 // before its grandchildren. A key that cannot be opened or read is skipped
                 // silently by the empty catch.
-                try { string[] toto = HKEY_CLASSES_ROOT.OpenSubKey(chemin.Substring(18), false).GetSubKeyNames();
-                      for(int i = 0; i < toto.Length; i++) { if(!arrayglobal.Contains(chemin + "\\" + toto[i])) { nombreitems++; nombreitemstotal++; arrayglobal.Add(chemin + "\\" + toto[i]); } }
+                try { string[] sousclés = HKEY_CLASSES_ROOT.OpenSubKey(chemin.Substring(18), false).GetSubKeyNames();
+                      for(int i = 0; i < sousclés.Length; i++) { if(!arrayglobal.Contains(chemin + "\\" + sousclés[i])) { nombreitems++; nombreitemstotal++; arrayglobal.Add(chemin + "\\" + sousclés[i]); } }
                       // Each child is handled by a recursive call that rebuilds the full path.
                       // Depth follows the registry tree, so each level of nesting adds one stack
                       // frame.
-                      for(int i = 0; i < toto.Length; i++) { ScannerValeursEtSousClésGlobal(chemin + "\\" + toto[i]); } } catch { }
+                      for(int i = 0; i < sousclés.Length; i++) { ScannerValeursEtSousClésGlobal(chemin + "\\" + sousclés[i]); } } catch { }
             }
 
-            if(hklm == HKEY_CURRENT_USER.Name) {
+            if(lecteurracine == HKEY_CURRENT_USER.Name) {
                 // "HKEY_CURRENT_USER\" is also 18 characters long, so it uses the same offset as
                 // HKEY_CLASSES_ROOT.
-                try { string[] toto = HKEY_CURRENT_USER.OpenSubKey(chemin.Substring(18), false).GetValueNames();
-                      for(int i = 0; i < toto.Length; i++) { if(!arrayglobal.Contains(chemin + " [Value] " + toto[i])) { nombreitems++; nombreitemstotal++; arrayglobal.Add(chemin + " [Value] " + toto[i]); } } } catch { }
-                try { string[] toto = HKEY_CURRENT_USER.OpenSubKey(chemin.Substring(18), false).GetSubKeyNames();
-                      for(int i = 0; i < toto.Length; i++) { if(!arrayglobal.Contains(chemin + "\\" + toto[i])) { nombreitems++; nombreitemstotal++; arrayglobal.Add(chemin + "\\" + toto[i]); } }
-                      for(int i = 0; i < toto.Length; i++) { ScannerValeursEtSousClésGlobal(chemin + "\\" + toto[i]); } } catch { }
+                try { string[] valeurs = HKEY_CURRENT_USER.OpenSubKey(chemin.Substring(18), false).GetValueNames();
+                      for(int i = 0; i < valeurs.Length; i++) { if(!arrayglobal.Contains(chemin + " [Value] " + valeurs[i])) { nombreitems++; nombreitemstotal++; arrayglobal.Add(chemin + " [Value] " + valeurs[i]); } } } catch { }
+                try { string[] sousclés = HKEY_CURRENT_USER.OpenSubKey(chemin.Substring(18), false).GetSubKeyNames();
+                      for(int i = 0; i < sousclés.Length; i++) { if(!arrayglobal.Contains(chemin + "\\" + sousclés[i])) { nombreitems++; nombreitemstotal++; arrayglobal.Add(chemin + "\\" + sousclés[i]); } }
+                      for(int i = 0; i < sousclés.Length; i++) { ScannerValeursEtSousClésGlobal(chemin + "\\" + sousclés[i]); } } catch { }
             }
 
-            if(hklm == HKEY_LOCAL_MACHINE.Name) {
+            if(lecteurracine == HKEY_LOCAL_MACHINE.Name) {
                 // "HKEY_LOCAL_MACHINE\" is 19 characters long (18 plus the backslash).
-                try { string[] toto = HKEY_LOCAL_MACHINE.OpenSubKey(chemin.Substring(19), false).GetValueNames();
-                      for(int i = 0; i < toto.Length; i++) { if(!arrayglobal.Contains(chemin + " [Value] " + toto[i])) { nombreitems++; nombreitemstotal++; arrayglobal.Add(chemin + " [Value] " + toto[i]); } } } catch { }
-                try { string[] toto = HKEY_LOCAL_MACHINE.OpenSubKey(chemin.Substring(19), false).GetSubKeyNames();
-                      for(int i = 0; i < toto.Length; i++) { if(!arrayglobal.Contains(chemin + "\\" + toto[i])) { nombreitems++; nombreitemstotal++; arrayglobal.Add(chemin + "\\" + toto[i]); } }
-                      for(int i = 0; i < toto.Length; i++) { ScannerValeursEtSousClésGlobal(chemin + "\\" + toto[i]); } } catch { }
+                try { string[] valeurs = HKEY_LOCAL_MACHINE.OpenSubKey(chemin.Substring(19), false).GetValueNames();
+                      for(int i = 0; i < valeurs.Length; i++) { if(!arrayglobal.Contains(chemin + " [Value] " + valeurs[i])) { nombreitems++; nombreitemstotal++; arrayglobal.Add(chemin + " [Value] " + valeurs[i]); } } } catch { }
+                try { string[] sousclés = HKEY_LOCAL_MACHINE.OpenSubKey(chemin.Substring(19), false).GetSubKeyNames();
+                      for(int i = 0; i < sousclés.Length; i++) { if(!arrayglobal.Contains(chemin + "\\" + sousclés[i])) { nombreitems++; nombreitemstotal++; arrayglobal.Add(chemin + "\\" + sousclés[i]); } }
+                      for(int i = 0; i < sousclés.Length; i++) { ScannerValeursEtSousClésGlobal(chemin + "\\" + sousclés[i]); } } catch { }
             }
 
-            if(hklm == HKEY_USERS.Name) {
+            if(lecteurracine == HKEY_USERS.Name) {
                 // "HKEY_USERS\" is 11 characters long (10 plus the backslash).
-                try { string[] toto = HKEY_USERS.OpenSubKey(chemin.Substring(11), false).GetValueNames();
-                      for(int i = 0; i < toto.Length; i++) { if(!arrayglobal.Contains(chemin + " [Value] " + toto[i])) { nombreitems++; nombreitemstotal++; arrayglobal.Add(chemin + " [Value] " + toto[i]); } } } catch { }
-                try { string[] toto = HKEY_USERS.OpenSubKey(chemin.Substring(11), false).GetSubKeyNames();
-                      for(int i = 0; i < toto.Length; i++) { if(!arrayglobal.Contains(chemin + "\\" + toto[i])) { nombreitems++; nombreitemstotal++; arrayglobal.Add(chemin + "\\" + toto[i]); } }
-                      for(int i = 0; i < toto.Length; i++) { ScannerValeursEtSousClésGlobal(chemin + "\\" + toto[i]); } } catch { }
+                try { string[] valeurs = HKEY_USERS.OpenSubKey(chemin.Substring(11), false).GetValueNames();
+                      for(int i = 0; i < valeurs.Length; i++) { if(!arrayglobal.Contains(chemin + " [Value] " + valeurs[i])) { nombreitems++; nombreitemstotal++; arrayglobal.Add(chemin + " [Value] " + valeurs[i]); } } } catch { }
+                try { string[] sousclés = HKEY_USERS.OpenSubKey(chemin.Substring(11), false).GetSubKeyNames();
+                      for(int i = 0; i < sousclés.Length; i++) { if(!arrayglobal.Contains(chemin + "\\" + sousclés[i])) { nombreitems++; nombreitemstotal++; arrayglobal.Add(chemin + "\\" + sousclés[i]); } }
+                      for(int i = 0; i < sousclés.Length; i++) { ScannerValeursEtSousClésGlobal(chemin + "\\" + sousclés[i]); } } catch { }
             }
 
-            if(hklm == HKEY_CURRENT_CONFIG.Name) {
+            if(lecteurracine == HKEY_CURRENT_CONFIG.Name) {
                 // "HKEY_CURRENT_CONFIG\" is 20 characters long (19 plus the backslash).
-                try { string[] toto = HKEY_CURRENT_CONFIG.OpenSubKey(chemin.Substring(20), false).GetValueNames();
-                      for(int i = 0; i < toto.Length; i++) { if(!arrayglobal.Contains(chemin + " [Value] " + toto[i])) { nombreitems++; nombreitemstotal++; arrayglobal.Add(chemin + " [Value] " + toto[i]); } } } catch { }
-                try { string[] toto = HKEY_CURRENT_CONFIG.OpenSubKey(chemin.Substring(20), false).GetSubKeyNames();
-                      for(int i = 0; i < toto.Length; i++) { if(!arrayglobal.Contains(chemin + "\\" + toto[i])) { nombreitems++; nombreitemstotal++; arrayglobal.Add(chemin + "\\" + toto[i]); } }
-                      for(int i = 0; i < toto.Length; i++) { ScannerValeursEtSousClésGlobal(chemin + "\\" + toto[i]); } } catch { }
+                try { string[] valeurs = HKEY_CURRENT_CONFIG.OpenSubKey(chemin.Substring(20), false).GetValueNames();
+                      for(int i = 0; i < valeurs.Length; i++) { if(!arrayglobal.Contains(chemin + " [Value] " + valeurs[i])) { nombreitems++; nombreitemstotal++; arrayglobal.Add(chemin + " [Value] " + valeurs[i]); } } } catch { }
+                try { string[] sousclés = HKEY_CURRENT_CONFIG.OpenSubKey(chemin.Substring(20), false).GetSubKeyNames();
+                      for(int i = 0; i < sousclés.Length; i++) { if(!arrayglobal.Contains(chemin + "\\" + sousclés[i])) { nombreitems++; nombreitemstotal++; arrayglobal.Add(chemin + "\\" + sousclés[i]); } }
+                      for(int i = 0; i < sousclés.Length; i++) { ScannerValeursEtSousClésGlobal(chemin + "\\" + sousclés[i]); } } catch { }
             }
 
         }
@@ -99,33 +99,33 @@ namespace MultiCleaner {
             RegistryKey HKEY_USERS = Registry.Users;
             RegistryKey HKEY_CURRENT_CONFIG = Registry.CurrentConfig;
 
-            string hklm = chemin.Substring(0, chemin.IndexOf("\\"));
+            string lecteurracine = chemin.Substring(0, chemin.IndexOf("\\"));
 
-            if(hklm == HKEY_CLASSES_ROOT.Name) {
-                try { string[] toto = HKEY_CLASSES_ROOT.OpenSubKey(chemin.Substring(18), false).GetValueNames();
+            if(lecteurracine == HKEY_CLASSES_ROOT.Name) {
+                try { string[] valeurs = HKEY_CLASSES_ROOT.OpenSubKey(chemin.Substring(18), false).GetValueNames();
                       // The same root-prefix offsets as in ScannerValeursEtSousClésGlobal apply to
                       // each hive here.
-                      for(int i = 0; i < toto.Length; i++) { if(!arrayglobal.Contains(chemin + " [Value] " + toto[i]) && toto[i] == valeur) { nombreitems++; nombreitemstotal++; arrayglobal.Add(chemin + " [Value] " + toto[i]); } } } catch { }
+                      for(int i = 0; i < valeurs.Length; i++) { if(!arrayglobal.Contains(chemin + " [Value] " + valeurs[i]) && valeurs[i] == valeur) { nombreitems++; nombreitemstotal++; arrayglobal.Add(chemin + " [Value] " + valeurs[i]); } } } catch { }
             }
 
-            if(hklm == HKEY_CURRENT_USER.Name) {
-                try { string[] toto = HKEY_CURRENT_USER.OpenSubKey(chemin.Substring(18), false).GetValueNames();
-                      for(int i = 0; i < toto.Length; i++) { if(!arrayglobal.Contains(chemin + " [Value] " + toto[i]) && toto[i] == valeur) { nombreitems++; nombreitemstotal++; arrayglobal.Add(chemin + " [Value] " + toto[i]); } } } catch { }
+            if(lecteurracine == HKEY_CURRENT_USER.Name) {
+                try { string[] valeurs = HKEY_CURRENT_USER.OpenSubKey(chemin.Substring(18), false).GetValueNames();
+                      for(int i = 0; i < valeurs.Length; i++) { if(!arrayglobal.Contains(chemin + " [Value] " + valeurs[i]) && valeurs[i] == valeur) { nombreitems++; nombreitemstotal++; arrayglobal.Add(chemin + " [Value] " + valeurs[i]); } } } catch { }
             }
 
-            if(hklm == HKEY_LOCAL_MACHINE.Name) {
-                try { string[] toto = HKEY_LOCAL_MACHINE.OpenSubKey(chemin.Substring(19), false).GetValueNames();
-                      for(int i = 0; i < toto.Length; i++) { if(!arrayglobal.Contains(chemin + " [Value] " + toto[i]) && toto[i] == valeur) { nombreitems++; nombreitemstotal++; arrayglobal.Add(chemin + " [Value] " + toto[i]); } } } catch { }
+            if(lecteurracine == HKEY_LOCAL_MACHINE.Name) {
+                try { string[] valeurs = HKEY_LOCAL_MACHINE.OpenSubKey(chemin.Substring(19), false).GetValueNames();
+                      for(int i = 0; i < valeurs.Length; i++) { if(!arrayglobal.Contains(chemin + " [Value] " + valeurs[i]) && valeurs[i] == valeur) { nombreitems++; nombreitemstotal++; arrayglobal.Add(chemin + " [Value] " + valeurs[i]); } } } catch { }
             }
 
-            if(hklm == HKEY_USERS.Name) {
-                try { string[] toto = HKEY_USERS.OpenSubKey(chemin.Substring(11), false).GetValueNames();
-                      for(int i = 0; i < toto.Length; i++) { if(!arrayglobal.Contains(chemin + " [Value] " + toto[i]) && toto[i] == valeur) { nombreitems++; nombreitemstotal++; arrayglobal.Add(chemin + " [Value] " + toto[i]); } } } catch { }
+            if(lecteurracine == HKEY_USERS.Name) {
+                try { string[] valeurs = HKEY_USERS.OpenSubKey(chemin.Substring(11), false).GetValueNames();
+                      for(int i = 0; i < valeurs.Length; i++) { if(!arrayglobal.Contains(chemin + " [Value] " + valeurs[i]) && valeurs[i] == valeur) { nombreitems++; nombreitemstotal++; arrayglobal.Add(chemin + " [Value] " + valeurs[i]); } } } catch { }
             }
 
-            if(hklm == HKEY_CURRENT_CONFIG.Name) {
-                try { string[] toto = HKEY_CURRENT_CONFIG.OpenSubKey(chemin.Substring(20), false).GetValueNames();
-                      for(int i = 0; i < toto.Length; i++) { if(!arrayglobal.Contains(chemin + " [Value] " + toto[i]) && toto[i] == valeur) { nombreitems++; nombreitemstotal++; arrayglobal.Add(chemin + " [Value] " + toto[i]); } } } catch { }
+            if(lecteurracine == HKEY_CURRENT_CONFIG.Name) {
+                try { string[] valeurs = HKEY_CURRENT_CONFIG.OpenSubKey(chemin.Substring(20), false).GetValueNames();
+                      for(int i = 0; i < valeurs.Length; i++) { if(!arrayglobal.Contains(chemin + " [Value] " + valeurs[i]) && valeurs[i] == valeur) { nombreitems++; nombreitemstotal++; arrayglobal.Add(chemin + " [Value] " + valeurs[i]); } } } catch { }
             }
 
         }
@@ -165,17 +165,17 @@ namespace MultiCleaner {
             for(int i = 0; i < recherchesplugins.Length; i++) {
                 string lacibleduplugin = dirpath + "\\Plugins\\" + recherchesplugins[i] + ".mcp";
                 // Scan FDC
-                string[] recherchesfichingdossings = ini.GetValues(lacibleduplugin, "Files&Folders");
-                for(int j = 0; j < recherchesfichingdossings.Length; j++) {
+                string[] recherchesfichiersetdossiers = ini.GetValues(lacibleduplugin, "Files&Folders");
+                for(int j = 0; j < recherchesfichiersetdossiers.Length; j++) {
                     // The bar is reset to 0 once it reaches 100, so it wraps around instead of
                     // staying full when a plugin lists many entries. Entries whose folder does not
                     // exist do not advance it.
-                    if(Directory.Exists(recherchesfichingdossings[j])) { MiseAJourFenêtre(delegate { if(TabControl1TabPageGlobalProgressBar.Value == 100) { TabControl1TabPageGlobalProgressBar.Value = 0; } TabControl1TabPageGlobalProgressBar.PerformStep(); }); NettoyerFichiersEtSousDossiers(recherchesfichingdossings[j]); }
+                    if(Directory.Exists(recherchesfichiersetdossiers[j])) { MiseAJourFenêtre(delegate { if(TabControl1TabPageGlobalProgressBar.Value == 100) { TabControl1TabPageGlobalProgressBar.Value = 0; } TabControl1TabPageGlobalProgressBar.PerformStep(); }); NettoyerFichiersEtSousDossiers(recherchesfichiersetdossiers[j]); }
                 }
                 // Scan File
-                string[] recherchesfichings = ini.GetValues(lacibleduplugin, "File");
-                for(int j = 0; j < recherchesfichings.Length; j++) {
-                    if(File.Exists(recherchesfichings[j])) { MiseAJourFenêtre(delegate { if(TabControl1TabPageGlobalProgressBar.Value == 100) { TabControl1TabPageGlobalProgressBar.Value = 0; } TabControl1TabPageGlobalProgressBar.PerformStep(); }); NettoyerUnFichier(recherchesfichings[j]); }
+                string[] recherchesfichiers = ini.GetValues(lacibleduplugin, "File");
+                for(int j = 0; j < recherchesfichiers.Length; j++) {
+                    if(File.Exists(recherchesfichiers[j])) { MiseAJourFenêtre(delegate { if(TabControl1TabPageGlobalProgressBar.Value == 100) { TabControl1TabPageGlobalProgressBar.Value = 0; } TabControl1TabPageGlobalProgressBar.PerformStep(); }); NettoyerUnFichier(recherchesfichiers[j]); }
                 }
                 // Scan Data
                 string[] recherchesdonnees = ini.GetValues(lacibleduplugin, "Data");
@@ -209,13 +209,13 @@ namespace MultiCleaner {
                     }
                 }
                 // Scan Files By Type
-                string[] recherchesfichingsunnomouuneextension = ini.GetValues(lacibleduplugin, "FilesByType");
-                for(int j = 0; j < recherchesfichingsunnomouuneextension.Length; j++) {
-                    if(recherchesfichingsunnomouuneextension[j].IndexOf("|\\MultiCleanerSeparator/|") != -1) {
-                        int motcle = recherchesfichingsunnomouuneextension[j].IndexOf("|\\MultiCleanerSeparator/|");
-                        string chemin = recherchesfichingsunnomouuneextension[j].Substring(0, motcle);
+                string[] recherchesfichiersparnomouextension = ini.GetValues(lacibleduplugin, "FilesByType");
+                for(int j = 0; j < recherchesfichiersparnomouextension.Length; j++) {
+                    if(recherchesfichiersparnomouextension[j].IndexOf("|\\MultiCleanerSeparator/|") != -1) {
+                        int motcle = recherchesfichiersparnomouextension[j].IndexOf("|\\MultiCleanerSeparator/|");
+                        string chemin = recherchesfichiersparnomouextension[j].Substring(0, motcle);
                         if(chemin.TrimStart(new char[0]).Length != 0) {
-                            string nomouextension = recherchesfichingsunnomouuneextension[j].Substring(motcle + 25);
+                            string nomouextension = recherchesfichiersparnomouextension[j].Substring(motcle + 25);
                             if(nomouextension.TrimStart(new char[0]).Length != 0) {
                                 // The name or extension part is passed on as a search pattern, for
                                 // example "*.tmp".
@@ -280,13 +280,13 @@ namespace MultiCleaner {
         public void TabControl1TabPageFichiersComboBoxDropDown(object sender, EventArgs e) {
             // Refills all three configuration lists from the *.cfg files each time a list drops
             // down, then restores the items that were selected before the clear.
-            try { object oi1 = TabControl1TabPageGlobalComboBox.SelectedItem; object oi2 = TabControl1TabPageFichiersComboBox.SelectedItem; object oi3 = TabControl1TabPageRegistreComboBox.SelectedItem; TabControl1TabPageGlobalComboBox.Items.Clear(); TabControl1TabPageFichiersComboBox.Items.Clear(); TabControl1TabPageRegistreComboBox.Items.Clear(); string[] temp = Directory.GetFiles(dirpath + "\\Config Files", "*.cfg"); for(int i = 0; i < temp.Length; i++) { TabControl1TabPageGlobalComboBox.Items.Add(Path.GetFileNameWithoutExtension(temp[i])); TabControl1TabPageFichiersComboBox.Items.Add(Path.GetFileNameWithoutExtension(temp[i])); TabControl1TabPageRegistreComboBox.Items.Add(Path.GetFileNameWithoutExtension(temp[i])); } TabControl1TabPageGlobalComboBox.SelectedItem = oi1; TabControl1TabPageFichiersComboBox.SelectedItem = oi2; TabControl1TabPageRegistreComboBox.SelectedItem = oi3; } catch { }
+            try { object global = TabControl1TabPageGlobalComboBox.SelectedItem; object fichiers = TabControl1TabPageFichiersComboBox.SelectedItem; object registre = TabControl1TabPageRegistreComboBox.SelectedItem; TabControl1TabPageGlobalComboBox.Items.Clear(); TabControl1TabPageFichiersComboBox.Items.Clear(); TabControl1TabPageRegistreComboBox.Items.Clear(); string[] ficdeconfig = Directory.GetFiles(dirpath + "\\Config Files", "*.cfg"); for(int j = 0; j < ficdeconfig.Length; j++) { TabControl1TabPageGlobalComboBox.Items.Add(Path.GetFileNameWithoutExtension(ficdeconfig[j])); TabControl1TabPageFichiersComboBox.Items.Add(Path.GetFileNameWithoutExtension(ficdeconfig[j])); TabControl1TabPageRegistreComboBox.Items.Add(Path.GetFileNameWithoutExtension(ficdeconfig[j])); } TabControl1TabPageGlobalComboBox.SelectedItem = global; TabControl1TabPageFichiersComboBox.SelectedItem = fichiers; TabControl1TabPageRegistreComboBox.SelectedItem = registre; } catch { }
         }
 
         public void TabControl1TabPageFichiersComboBoxSelectionChangeCommitted(object sender, EventArgs e) {
             // SelectedItem is assumed to be non-null here. This event only fires after the user
             // picks an item.
-            object oi = TabControl1TabPageFichiersComboBox.SelectedItem; string s = oi.ToString(); ChargerFDC(s); if(TabControl1TabPageOptionsGénéralComboBoxSkin.SelectedIndex != -1) { PanelSkin.Focus(); return; } TabControl1.Focus();
+            object fic = TabControl1TabPageFichiersComboBox.SelectedItem; string fichier = fic.ToString(); ChargerFDC(fichier); if(TabControl1TabPageOptionsGénéralComboBoxSkin.SelectedIndex != -1) { PanelSkin.Focus(); return; } TabControl1.Focus();
         }
 
         public void TabControl1TabPageFichiersBoutonArreterClick(object sender, EventArgs e) {
@@ -357,14 +357,14 @@ namespace MultiCleaner {
             for(int i = 0; i < recherchesplugins.Length; i++) {
                 string lacibleduplugin = dirpath + "\\Plugins\\" + recherchesplugins[i] + ".mcp";
                 // Scan FDC
-                string[] recherchesfichingdossings = ini.GetValues(lacibleduplugin, "Files&Folders");
-                for(int j = 0; j < recherchesfichingdossings.Length; j++) {
-                    if(Directory.Exists(recherchesfichingdossings[j])) { MiseAJourFenêtre(delegate { if(TabControl1TabPageFichiersProgressBar.Value == 100) { TabControl1TabPageFichiersProgressBar.Value = 0; } TabControl1TabPageFichiersProgressBar.PerformStep(); }); ScannerFichiersEtSousDossiers(recherchesfichingdossings[j]); }
+                string[] recherchesfichiersetdossiers = ini.GetValues(lacibleduplugin, "Files&Folders");
+                for(int j = 0; j < recherchesfichiersetdossiers.Length; j++) {
+                    if(Directory.Exists(recherchesfichiersetdossiers[j])) { MiseAJourFenêtre(delegate { if(TabControl1TabPageFichiersProgressBar.Value == 100) { TabControl1TabPageFichiersProgressBar.Value = 0; } TabControl1TabPageFichiersProgressBar.PerformStep(); }); ScannerFichiersEtSousDossiers(recherchesfichiersetdossiers[j]); }
                 }
                 // Scan File
-                string[] recherchesfichings = ini.GetValues(lacibleduplugin, "File");
-                for(int j = 0; j < recherchesfichings.Length; j++) {
-                    if(File.Exists(recherchesfichings[j])) { MiseAJourFenêtre(delegate { if(TabControl1TabPageFichiersProgressBar.Value == 100) { TabControl1TabPageFichiersProgressBar.Value = 0; } TabControl1TabPageFichiersProgressBar.PerformStep(); }); ScannerUnFichier(recherchesfichings[j]); }
+                string[] recherchesfichiers = ini.GetValues(lacibleduplugin, "File");
+                for(int j = 0; j < recherchesfichiers.Length; j++) {
+                    if(File.Exists(recherchesfichiers[j])) { MiseAJourFenêtre(delegate { if(TabControl1TabPageFichiersProgressBar.Value == 100) { TabControl1TabPageFichiersProgressBar.Value = 0; } TabControl1TabPageFichiersProgressBar.PerformStep(); }); ScannerUnFichier(recherchesfichiers[j]); }
                 }
                 // Scan Data
                 string[] recherchesdonnees = ini.GetValues(lacibleduplugin, "Data");
@@ -389,13 +389,13 @@ namespace MultiCleaner {
                     }
                 }
                 // Scan Files by type
-                string[] recherchesfichingsunnomouuneextension = ini.GetValues(lacibleduplugin, "FilesByType");
-                for(int j = 0; j < recherchesfichingsunnomouuneextension.Length; j++) {
-                    if(recherchesfichingsunnomouuneextension[j].IndexOf("|\\MultiCleanerSeparator/|") != -1) {
-                        int motcle = recherchesfichingsunnomouuneextension[j].IndexOf("|\\MultiCleanerSeparator/|");
-                        string chemin = recherchesfichingsunnomouuneextension[j].Substring(0, motcle);
+                string[] recherchesfichiersparnomouextension = ini.GetValues(lacibleduplugin, "FilesByType");
+                for(int j = 0; j < recherchesfichiersparnomouextension.Length; j++) {
+                    if(recherchesfichiersparnomouextension[j].IndexOf("|\\MultiCleanerSeparator/|") != -1) {
+                        int motcle = recherchesfichiersparnomouextension[j].IndexOf("|\\MultiCleanerSeparator/|");
+                        string chemin = recherchesfichiersparnomouextension[j].Substring(0, motcle);
                         if(chemin.TrimStart(new char[0]).Length != 0) {
-                            string nomouextension = recherchesfichingsunnomouuneextension[j].Substring(motcle + 25);
+                            string nomouextension = recherchesfichiersparnomouextension[j].Substring(motcle + 25);
                             if(nomouextension.TrimStart(new char[0]).Length != 0) {
                                 if(Directory.Exists(chemin)) { MiseAJourFenêtre(delegate { if(TabControl1TabPageFichiersProgressBar.Value == 100) { TabControl1TabPageFichiersProgressBar.Value = 0; } TabControl1TabPageFichiersProgressBar.PerformStep(); }); ScannerFichiersParNomsOuExtensions(chemin, nomouextension); }
                             }
@@ -435,11 +435,11 @@ namespace MultiCleaner {
         /// its whole subtree.
         /// </summary>
         public void ScannerFichiersEtSousDossiers(string chemin) {
-            try { string[] toto = Directory.GetFiles(chemin);
-                  for(int i2 = 0; i2 < toto.Length; i2++) { if(!arrayfichiers.Contains(toto[i2])) { nombrefichiers++; taillefichiersdonnées = taillefichiersdonnées + TailleUnFichier(toto[i2]); arrayfichiers.Add(toto[i2]); } } } catch { }
-            try { string[] toto = Directory.GetDirectories(chemin);
-                  for(int i2 = 0; i2 < toto.Length; i2++) { if(!arrayfichiers.Contains(toto[i2])) { nombredossiers++; arrayfichiers.Add(toto[i2]); } }
-                  for(int i2 = 0; i2 < toto.Length; i2++) { ScannerFichiersEtSousDossiers(toto[i2]); } } catch { }
+            try { string[] fichiers = Directory.GetFiles(chemin);
+                  for(int i2 = 0; i2 < fichiers.Length; i2++) { if(!arrayfichiers.Contains(fichiers[i2])) { nombrefichiers++; taillefichiersdonnées = taillefichiersdonnées + TailleUnFichier(fichiers[i2]); arrayfichiers.Add(fichiers[i2]); } } } catch { }
+            try { string[] dossiers = Directory.GetDirectories(chemin);
+                  for(int i2 = 0; i2 < dossiers.Length; i2++) { if(!arrayfichiers.Contains(dossiers[i2])) { nombredossiers++; arrayfichiers.Add(dossiers[i2]); } }
+                  for(int i2 = 0; i2 < dossiers.Length; i2++) { ScannerFichiersEtSousDossiers(dossiers[i2]); } } catch { }
         }
 
         public void ScannerUnFichier(string chemin) {
@@ -451,16 +451,16 @@ namespace MultiCleaner {
             // counted twice.
             if(!arrayfichiers.Contains(chemin)) {
                 IniFile ini = new IniFile();
-                try { string[] tempo = ini.GetKeys(chemin, section);
-                      for(int i = 0; i < tempo.Length; i++) {
+                try { string[] keys = ini.GetKeys(chemin, section);
+                      for(int i = 0; i < keys.Length; i++) {
                           // Only the first key with a matching name is counted, because of the
                           // break. The match is case-sensitive.
-                          if(tempo[i] == clé) {
-                              string temporaire = ini.GetValue(chemin, section, tempo[i]);
-                              string chemintemporaire = chemin + " [Data] " + tempo[i] + "=" + temporaire;
+                          if(keys[i] == clé) {
+                              string vl = ini.GetValue(chemin, section, keys[i]);
+                              string donnee = chemin + " [Data] " + keys[i] + "=" + vl;
                               // Size counts the line as "key=value": the key length, plus 1 for
                               // "=", plus the value length. For example, "a=bc" adds 4.
-                              if(!arrayfichiers.Contains(chemintemporaire)) { nombredonnées++; taillefichiersdonnées = taillefichiersdonnées + tempo[i].Length + 1 + temporaire.Length; arrayfichiers.Add(chemintemporaire); }
+                              if(!arrayfichiers.Contains(donnee)) { nombredonnées++; taillefichiersdonnées = taillefichiersdonnées + keys[i].Length + 1 + vl.Length; arrayfichiers.Add(donnee); }
                               break;
                           }
                       } } catch { }
@@ -472,10 +472,10 @@ namespace MultiCleaner {
         /// but folders themselves are never added or counted.
         /// </summary>
         public void ScannerFichiersParNomsOuExtensions(string chemin, string nomouextension) {
-            try { string[] tempo = Directory.GetFiles(chemin, nomouextension);
-                  for(int i = 0; i < tempo.Length; i++) { if(!arrayfichiers.Contains(tempo[i]) && !ExtensionPlusLongue(tempo[i], nomouextension)) { nombrefichiers++; taillefichiersdonnées = taillefichiersdonnées + TailleUnFichier(tempo[i]); arrayfichiers.Add(tempo[i]); } } } catch { }
-            try { string[] tempo = Directory.GetDirectories(chemin);
-                  for(int i = 0; i < tempo.Length; i++) { ScannerFichiersParNomsOuExtensions(tempo[i], nomouextension); } } catch { }
+            try { string[] fichiers = Directory.GetFiles(chemin, nomouextension);
+                  for(int i = 0; i < fichiers.Length; i++) { if(!arrayfichiers.Contains(fichiers[i]) && !ExtensionPlusLongue(fichiers[i], nomouextension)) { nombrefichiers++; taillefichiersdonnées = taillefichiersdonnées + TailleUnFichier(fichiers[i]); arrayfichiers.Add(fichiers[i]); } } } catch { }
+            try { string[] dossiers = Directory.GetDirectories(chemin);
+                  for(int i = 0; i < dossiers.Length; i++) { ScannerFichiersParNomsOuExtensions(dossiers[i], nomouextension); } } catch { }
         }
 
         /// <summary>
