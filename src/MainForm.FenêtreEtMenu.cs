@@ -231,10 +231,9 @@ namespace MultiCleaner
 		// The name is written before anything else is read, so code that reads "Config File"
 		// afterwards, including the plugin refresh below, sees the new profile.
 		myIni.Write(mcini,"MultiCleaner","Config File",fichier);
-		object fichierselected = fichier;
-		TabControl1TabPageGlobalComboBox.SelectedItem = fichierselected;
-		TabControl1TabPageFichiersComboBox.SelectedItem = fichierselected;
-		TabControl1TabPageRegistreComboBox.SelectedItem = fichierselected;
+		TabControl1TabPageGlobalComboBox.SelectedItem = fichier;
+		TabControl1TabPageFichiersComboBox.SelectedItem = fichier;
+		TabControl1TabPageRegistreComboBox.SelectedItem = fichier;
 		// A profile name is the .cfg file name without extension, under the application directory.
 		string fichiercfg = dirpath+"\\Config Files\\"+fichier+".cfg";
 		string recyclebin = myIni.GetValue(fichiercfg,"Windows","Recycle Bin");
@@ -455,12 +454,8 @@ namespace MultiCleaner
 			else
 			{
 				// The window position is saved before hiding so it can be placed there again.
-				int speeddestroyerleft = InstanceSpeedDestroyer.Left;
-				string speeddestroyerleftstring = ""+speeddestroyerleft;
-				myIni.Write(mcini,"Speed Destroyer","X",speeddestroyerleftstring);
-				int speeddestroyertop = InstanceSpeedDestroyer.Top;
-				string speeddestroyertopstring = ""+speeddestroyertop;
-				myIni.Write(mcini,"Speed Destroyer","Y",speeddestroyertopstring);
+				myIni.Write(mcini,"Speed Destroyer","X",""+InstanceSpeedDestroyer.Left);
+				myIni.Write(mcini,"Speed Destroyer","Y",""+InstanceSpeedDestroyer.Top);
 				myIni.Write(mcini,"Speed Destroyer","Enabled","No");
 				InstanceSpeedDestroyer.Hide();
 				ContextMenuStrip1SpeedDestroyer.Checked = false;
@@ -510,12 +505,8 @@ namespace MultiCleaner
 		// The Speed Destroyer position is saved only while its window is shown.
 		if(ContextMenuStrip1SpeedDestroyer.Checked)
 		{
-			int speeddestroyerleft = InstanceSpeedDestroyer.Left;
-			int speeddestroyertop = InstanceSpeedDestroyer.Top;
-			string speeddestroyerleftstring = ""+speeddestroyerleft;
-			myIni.Write(mcini,"Speed Destroyer","X",speeddestroyerleftstring);
-			string speeddestroyertopstring = ""+speeddestroyertop;
-			myIni.Write(mcini,"Speed Destroyer","Y",speeddestroyertopstring);
+			myIni.Write(mcini,"Speed Destroyer","X",""+InstanceSpeedDestroyer.Left);
+			myIni.Write(mcini,"Speed Destroyer","Y",""+InstanceSpeedDestroyer.Top);
 		}
 		// The tray icon is taken down while the display is still open. FormClosing calls this
 		// handler too: the window is already closing, and on Mono Application.Exit() would

@@ -343,29 +343,24 @@ namespace MultiCleaner
 		/// </summary>
 		public void TabControl1TabPageOptionsSDNumericUpDownTailleValueChanged(object sender, EventArgs e)
 		{
-			string MaximumSize;
-			IniFile ini;
+			string taille = TabControl1TabPageOptionsSDNumericUpDownTaille.Value.ToString();
 			
-			MaximumSize = TabControl1TabPageOptionsSDNumericUpDownTaille.Value.ToString();
+			IniFile ini = new IniFile();
+			ini.Write(mcini, "Speed Destroyer", "Size", taille);
 			
-			ini = new IniFile();
-			ini.Write(mcini, "Speed Destroyer", "Size", MaximumSize);
-			
-			TabControl1TabPageOptionsSDLabelTaille.Text = "X " + MaximumSize + " pixels";
+			TabControl1TabPageOptionsSDLabelTaille.Text = "X " + taille + " pixels";
 			
 			if (ContextMenuStrip1SpeedDestroyer.Checked == true)
 			{
-				int Size;
-				
 				// Int32.Parse accepts only whole-number text, so the spinner must keep zero
 				// decimal places.
-				Size = Int32.Parse(MaximumSize);
+				int pixels = Int32.Parse(taille);
 				
 				// Setting both minimum and maximum to the same value pins the shortcut to a
 				// square. For example, 64 gives a 64 x 64 window and picture box.
-				InstanceSpeedDestroyer.MaximumSize = new Size(Size, Size);
-				InstanceSpeedDestroyer.MinimumSize = new Size(Size, Size);
-				InstanceSpeedDestroyer.PictureBox.Size = new Size(Size, Size);
+				InstanceSpeedDestroyer.MaximumSize = new Size(pixels, pixels);
+				InstanceSpeedDestroyer.MinimumSize = new Size(pixels, pixels);
+				InstanceSpeedDestroyer.PictureBox.Size = new Size(pixels, pixels);
 			}
 			
 			// Moves focus off the spinner: to PanelSkin when a skin is selected, otherwise to
@@ -386,25 +381,16 @@ namespace MultiCleaner
 		/// </summary>
 		public void TabControl1TabPageOptionsSDNumericUpDownOpacitéValueChanged(object sender, EventArgs e)
 		{
-			string Opacity;
-			IniFile ini;
+			string opacité = TabControl1TabPageOptionsSDNumericUpDownOpacité.Value.ToString();
 			
-			Opacity = TabControl1TabPageOptionsSDNumericUpDownOpacité.Value.ToString();
-			
-			ini = new IniFile();
-			ini.Write(mcini, "Speed Destroyer", "Opaqueness", Opacity);
+			IniFile ini = new IniFile();
+			ini.Write(mcini, "Speed Destroyer", "Opaqueness", opacité);
 			
 			if (ContextMenuStrip1SpeedDestroyer.Checked == true)
 			{
-				double Opacity2;
-				double Opacity3;
-				
-				Opacity2 = double.Parse(Opacity);
 				// Form.Opacity takes 0 to 1, so the percentage is divided by 100. For example, 75
 				// becomes 0.75.
-				Opacity3 = Opacity2 / 100;
-				
-				InstanceSpeedDestroyer.Opacity = Opacity3;
+				InstanceSpeedDestroyer.Opacity = double.Parse(opacité) / 100;
 			}
 			
 			if (TabControl1TabPageOptionsGénéralComboBoxSkin.SelectedIndex != -1)

@@ -312,9 +312,9 @@ namespace MultiCleaner
 					// A missing Skins folder is swallowed, which leaves the skin list empty. The
 					// saved skin is still selected below, and SelectedItem then stays unset when
 					// the name is not in the list.
-					string[] df = Directory.GetFiles(dirpath + @"\Skins","*.skn");
-					for(int a = 0; a<df.Length; a++)
-						TabControl1TabPageOptionsGénéralComboBoxSkin.Items.Add(Path.GetFileNameWithoutExtension(df[a]));
+					string[] skinfiles = Directory.GetFiles(dirpath + @"\Skins","*.skn");
+					for(int a = 0; a<skinfiles.Length; a++)
+						TabControl1TabPageOptionsGénéralComboBoxSkin.Items.Add(Path.GetFileNameWithoutExtension(skinfiles[a]));
 				}
 				catch
 				{
@@ -370,26 +370,24 @@ namespace MultiCleaner
 			// decimal.Parse throws if the Size entry is missing or not a number, and that
 			// exception is not caught here, so the rest of the load handler is skipped. Assigning
 			// Value outside the control's Minimum and Maximum also throws.
-			decimal ds = decimal.Parse(SDsize);
-			this.TabControl1TabPageOptionsSDNumericUpDownTaille.Value = ds;
+			this.TabControl1TabPageOptionsSDNumericUpDownTaille.Value = decimal.Parse(SDsize);
 			this.TabControl1TabPageOptionsSDLabelTaille.Text = "X " + SDsize + " pixels";
 			
 			//Opacité SD selon le fichier
 			string SDopacity = inifile.GetValue(mcini,"Speed Destroyer","Opaqueness");
 			// Same rule as the size: a missing, non-numeric or out-of-range Opaqueness entry
 			// throws and stops the load handler before the profiles are listed.
-			decimal ds2 = decimal.Parse(SDopacity);
-			this.TabControl1TabPageOptionsSDNumericUpDownOpacité.Value = ds2;
+			this.TabControl1TabPageOptionsSDNumericUpDownOpacité.Value = decimal.Parse(SDopacity);
 			
 			//Charger les fichiers FDC
-    		string[] df2 = Directory.GetFiles(dirpath + @"\Config Files","*.cfg");
-    		for(int a = 0; a<df2.Length; a++)
+    		string[] ficdeconfig = Directory.GetFiles(dirpath + @"\Config Files","*.cfg");
+    		for(int a = 0; a<ficdeconfig.Length; a++)
     		{
     			// Each profile name goes into all three combo boxes in the same order, so the
     			// global, files and registry tabs list the same profiles.
-    			this.TabControl1TabPageGlobalComboBox.Items.Add(Path.GetFileNameWithoutExtension(df2[a]));
-				this.TabControl1TabPageFichiersComboBox.Items.Add(Path.GetFileNameWithoutExtension(df2[a]));
-				this.TabControl1TabPageRegistreComboBox.Items.Add(Path.GetFileNameWithoutExtension(df2[a]));
+    			this.TabControl1TabPageGlobalComboBox.Items.Add(Path.GetFileNameWithoutExtension(ficdeconfig[a]));
+				this.TabControl1TabPageFichiersComboBox.Items.Add(Path.GetFileNameWithoutExtension(ficdeconfig[a]));
+				this.TabControl1TabPageRegistreComboBox.Items.Add(Path.GetFileNameWithoutExtension(ficdeconfig[a]));
 			}
 
    			string configfile = inifile.GetValue(mcini, "MultiCleaner", "Config File");
