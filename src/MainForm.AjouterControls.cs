@@ -11,8 +11,6 @@ namespace MultiCleaner
 {
 	public partial class MainForm : Form
 	{
-		#region Dé-fragmentation du code
-		
 		public void AjouterControls()
 		{
 			// Configuration, status and action boxes use the same x positions (16, 192, 448) on
@@ -290,12 +288,9 @@ namespace MultiCleaner
 		public void TabControl1TabPageOptionsGénéralComboBoxSkinDropDown(object sender, EventArgs e)
 		{
 			//Get Old Selected Item
-			var a = TabControl1TabPageOptionsGénéralComboBoxSkin.SelectedItem;
+			object skin = TabControl1TabPageOptionsGénéralComboBoxSkin.SelectedItem;
 			//Clear the Items
 			TabControl1TabPageOptionsGénéralComboBoxSkin.Items.Clear(); 
-			
-			IniFile skini = new IniFile();
-			string currentskin = skini.GetValue(mcini, "MultiCleaner", "Skin");
 			
 			// Directory.GetFiles throws when the Skins folder is missing or cannot be read. The
 			// empty catch then leaves the list empty instead of failing the drop-down.
@@ -316,10 +311,8 @@ namespace MultiCleaner
 			} catch {}
 			
 			//Set Back the Selected Item
-			TabControl1TabPageOptionsGénéralComboBoxSkin.SelectedItem = a;
+			TabControl1TabPageOptionsGénéralComboBoxSkin.SelectedItem = skin;
 			
 		}
-		
-		#endregion
 	}
 }
