@@ -958,10 +958,10 @@ namespace MultiCleaner
 			{
 				if (Panel7TextBoxFichiers.Text.TrimStart(null).Length != 0)
 				{
-					string NomFic = Panel7TextBoxChemin.Text;
-					string Sec = Panel7TextBoxFichiers.Text;
-					ListViewItem lvitem = new ListViewItem(NomFic);
-					ListViewItem.ListViewSubItem lvsitem = new ListViewItem.ListViewSubItem(lvitem, Sec);
+					string Rep = Panel7TextBoxChemin.Text;
+					string Fic = Panel7TextBoxFichiers.Text;
+					ListViewItem lvitem = new ListViewItem(Rep);
+					ListViewItem.ListViewSubItem lvsitem = new ListViewItem.ListViewSubItem(lvitem, Fic);
 					lvitem.SubItems.Add(lvsitem);
 					Panel7ListView.Items.Add(lvitem);
 					Panel7LabelNombre.Text = Panel7ListView.Items.Count.ToString();
@@ -1274,9 +1274,9 @@ namespace MultiCleaner
 			{
 				for (int i=0; i<=Panel7ListView.Items.Count-1; i++)
 				{
-					string Fic = Panel7ListView.Items[i].Text;
-					string Main = Panel7ListView.Items[i].SubItems[1].Text;
-					Ini.Write(NomFicExt2, "FilesByType", (i+1).ToString(), Fic + "|\\MultiCleanerSeparator/|" + Main);
+					string Rep = Panel7ListView.Items[i].Text;
+					string Fic = Panel7ListView.Items[i].SubItems[1].Text;
+					Ini.Write(NomFicExt2, "FilesByType", (i+1).ToString(), Rep + "|\\MultiCleanerSeparator/|" + Fic);
 				}
 			}
 			

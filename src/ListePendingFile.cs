@@ -23,14 +23,14 @@ namespace MultiCleaner {
             // reads as no entries.
             try {
                 RegistryKey rk = Registry.LocalMachine;
-                RegistryKey sk11 = rk.OpenSubKey(@"SYSTEM\CurrentControlSet\Control\Session Manager");
-                String[] a = (String[])sk11.GetValue("PendingFileRenameOperations", new String[0]);
-                foreach (String p in a) {
+                RegistryKey sm = rk.OpenSubKey(@"SYSTEM\CurrentControlSet\Control\Session Manager");
+                String[] pfro = (String[])sm.GetValue("PendingFileRenameOperations", new String[0]);
+                foreach (String p in pfro) {
                     // Drops the four-character path prefix; empty strings, such as the blank
                     // destination of a queued deletion, are skipped.
                     if (p.Length >= 4) ListBox.Items.Add(p.Substring(4));
                 }
-                sk11.Close();
+                sm.Close();
             } catch { }
 
             // With zero entries the title keeps no count.

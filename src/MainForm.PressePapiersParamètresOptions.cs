@@ -187,26 +187,25 @@ namespace MultiCleaner
 
             try
             {
-                IDataObject objData = new DataObject();
-                objData = Clipboard.GetDataObject();
+                IDataObject objData = Clipboard.GetDataObject();
 
                 if (objData.GetDataPresent(DataFormats.FileDrop))
                 {
                     // Entries that no longer exist on disk are neither folders nor files and are
                     // dropped from the list.
-                    string[] tmpArray = (string[])objData.GetData(DataFormats.FileDrop);
+                    string[] chemins = (string[])objData.GetData(DataFormats.FileDrop);
 
-                    for (int i = 0; i < tmpArray.Length; i++)
+                    for (int i = 0; i < chemins.Length; i++)
                     {
-                        if (Directory.Exists(tmpArray[i]))
+                        if (Directory.Exists(chemins[i]))
                         {
                             dossiers = true;
-                            arrayfichiers.Add(tmpArray[i]);
+                            arrayfichiers.Add(chemins[i]);
                         }
-                        else if (File.Exists(tmpArray[i]))
+                        else if (File.Exists(chemins[i]))
                         {
                             fichiers = true;
-                            arrayfichiers.Add(tmpArray[i]);
+                            arrayfichiers.Add(chemins[i]);
                         }
                     }
 
@@ -253,10 +252,7 @@ namespace MultiCleaner
                     // images scroll instead of being scaled down.
                     Bitmap image = (Bitmap)objData.GetData(DataFormats.Bitmap);
 
-                    int width = image.Width;
-                    int height = image.Height;
-
-                    TabControl1TabPagePressePapiersPanelPictureBox.Size = new Size(width, height);
+                    TabControl1TabPagePressePapiersPanelPictureBox.Size = new Size(image.Width, image.Height);
 
                     TabControl1TabPagePressePapiersListBox.Visible = false;
                     TabControl1TabPagePressePapiersLabelAutre.Text = "Image";
@@ -647,9 +643,9 @@ namespace MultiCleaner
             // A new window is created on every click. It gets a back-reference to this form, and
             // InstanceDefaultPlugins is replaced by the new instance. The window is translated
             // before Show only when English is selected; French is its default.
-            DefaultPlugins x = new DefaultPlugins();
-            x.InstanceMainForm = this;
-            InstanceDefaultPlugins = x;
+            DefaultPlugins myDefaultPlugins = new DefaultPlugins();
+            myDefaultPlugins.InstanceMainForm = this;
+            InstanceDefaultPlugins = myDefaultPlugins;
 
             if (TabControl1TabPageOptionsGénéralComboBoxLangue.SelectedItem.ToString() == "English")
             {
