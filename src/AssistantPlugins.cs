@@ -463,13 +463,10 @@ namespace MultiCleaner
 								        // The row ends up with three columns: file, then section,
 								        // then key. Saving reads these back as Text, SubItems[1]
 								        // and SubItems[2].
-								        ListViewItem lvitem6 = new ListViewItem(Fic);
-								        ListViewItem.ListViewSubItem lvsitem6 = new ListViewItem.ListViewSubItem(lvitem6, Sec);
-								        ListViewItem lvitem7 = new ListViewItem(Sec);
-								        ListViewItem.ListViewSubItem lvsitem7 = new ListViewItem.ListViewSubItem(lvitem7, Clé);
-								        lvitem6.SubItems.Add(lvsitem6);
-								        lvitem6.SubItems.Add(lvsitem7);
-								        Panel6ListView.Items.Add(lvitem6);
+								        ListViewItem lvitem = new ListViewItem(Fic);
+								        lvitem.SubItems.Add(Sec);
+								        lvitem.SubItems.Add(Clé);
+								        Panel6ListView.Items.Add(lvitem);
 								      }
 							      }
 							  }
@@ -499,10 +496,10 @@ namespace MultiCleaner
 								  {
 						          Panel2CheckBox4Click(null, null);
 						        }
-						        ListViewItem lvitem6 = new ListViewItem(Rep);
-						        ListViewItem.ListViewSubItem lvsitem6 = new ListViewItem.ListViewSubItem(lvitem6, Fic);
-						        lvitem6.SubItems.Add(lvsitem6);
-						        Panel7ListView.Items.Add(lvitem6);
+						        ListViewItem lvitem = new ListViewItem(Rep);
+						        ListViewItem.ListViewSubItem lvsitem = new ListViewItem.ListViewSubItem(lvitem, Fic);
+						        lvitem.SubItems.Add(lvsitem);
+						        Panel7ListView.Items.Add(lvitem);
 						      }
 						  }
 					  }
@@ -539,10 +536,10 @@ namespace MultiCleaner
 							  {
 					          Panel3CheckBox2Click(null, null);
 					        }
-					        ListViewItem lvitem7 = new ListViewItem(Clé);
-					        ListViewItem.ListViewSubItem lvsitem7 = new ListViewItem.ListViewSubItem(lvitem7, Valeur);
-					        lvitem7.SubItems.Add(lvsitem7);
-					        Panel9ListView.Items.Add(lvitem7);
+					        ListViewItem lvitem = new ListViewItem(Clé);
+					        ListViewItem.ListViewSubItem lvsitem = new ListViewItem.ListViewSubItem(lvitem, Valeur);
+					        lvitem.SubItems.Add(lvsitem);
+					        Panel9ListView.Items.Add(lvitem);
 					      }
 					  }
 				  }
@@ -880,11 +877,8 @@ namespace MultiCleaner
 						string Sec = Panel6TextBoxSection.Text;
 						string Clé = Panel6TextBoxClé.Text;
 						ListViewItem lvitem = new ListViewItem(NomFic);
-						ListViewItem.ListViewSubItem lvsitem = new ListViewItem.ListViewSubItem(lvitem, Sec);
-						ListViewItem lvitem1 = new ListViewItem(Sec);
-						ListViewItem.ListViewSubItem lvsitem1 = new ListViewItem.ListViewSubItem(lvitem1, Clé);
-						lvitem.SubItems.Add(lvsitem);
-						lvitem.SubItems.Add(lvsitem1);
+						lvitem.SubItems.Add(Sec);
+						lvitem.SubItems.Add(Clé);
 						Panel6ListView.Items.Add(lvitem);
 						Panel6LabelNombre.Text = Panel6ListView.Items.Count.ToString();
 						Panel6TextBoxChemin.Text = "";
