@@ -312,23 +312,23 @@ namespace MultiCleaner
                 {
                         // Nothing happens when the section or key is absent. Any failure in
                         // reading or deleting is ignored.
-                        IniFile del = new IniFile();
+                        IniFile ini = new IniFile();
                         try
                         {
-                                string[] s = del.GetKeys(chemin, section);
-                                for (int i = 0; i < s.Length; i++)
+                                string[] keys = ini.GetKeys(chemin, section);
+                                for (int i = 0; i < keys.Length; i++)
                                 {
                                         // The comparison with == is exact and case-sensitive. A
                                         // key spelled with other casing in the file is left in
                                         // place.
-                                        if (s[i] == clé)
+                                        if (keys[i] == clé)
                                         {
                                                 try
                                                 {
                                                         // Matching keys are deleted one by one, so a key
                                                         // listed twice is attempted once for each
                                                         // occurrence.
-                                                        del.DeleteKey(chemin, section, s[i]);
+                                                        ini.DeleteKey(chemin, section, keys[i]);
                                                 }
                                                 catch
                                                 {
