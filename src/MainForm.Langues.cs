@@ -17,9 +17,6 @@ namespace MultiCleaner
 
     #region MultiCleaner
 
-    /// <summary>
-    /// MainForm class
-    /// </summary>
     public partial class MainForm : Form
     {
         /// <summary>
