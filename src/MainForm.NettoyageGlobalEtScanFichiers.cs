@@ -157,9 +157,9 @@ namespace MultiCleaner {
             if(fichierdepagination2 == 1) { MiseAJourFenêtre(delegate { TabControl1TabPageGlobalProgressBar.PerformStep(); }); FichierDePagination(); }
 
             // Scan Presse-papiers
-            string viderlepresepapiers = ini.GetValue(chemindufichierdeconfiguration, "Windows", "Clipboard");
-            int viderlepresepapiers2; int.TryParse(viderlepresepapiers, out viderlepresepapiers2);
-            if(viderlepresepapiers2 == 1) { MiseAJourFenêtre(delegate { TabControl1TabPageGlobalProgressBar.PerformStep(); }); ViderPressePapiers(); }
+            string viderlepressepapiers = ini.GetValue(chemindufichierdeconfiguration, "Windows", "Clipboard");
+            int viderlepressepapiers2; int.TryParse(viderlepressepapiers, out viderlepressepapiers2);
+            if(viderlepressepapiers2 == 1) { MiseAJourFenêtre(delegate { TabControl1TabPageGlobalProgressBar.PerformStep(); }); ViderPressePapiers(); }
 
             string[] recherchesplugins = ini.GetValues(chemindufichierdeconfiguration, "Plugins");
             for(int i = 0; i < recherchesplugins.Length; i++) {
@@ -225,11 +225,11 @@ namespace MultiCleaner {
                     }
                 }
                 // Scan Values & SubKeys
-                string[] recherchesvaleursetsoukeys = ini.GetValues(lacibleduplugin, "Values&SubKeys");
-                for(int j = 0; j < recherchesvaleursetsoukeys.Length; j++) {
+                string[] recherchesvaleursetsousclés = ini.GetValues(lacibleduplugin, "Values&SubKeys");
+                for(int j = 0; j < recherchesvaleursetsousclés.Length; j++) {
                     // Unlike the other sections, this one has no existence check or separator
                     // parsing. Every entry is passed on as is and advances the bar.
-                    MiseAJourFenêtre(delegate { if(TabControl1TabPageGlobalProgressBar.Value == 100) { TabControl1TabPageGlobalProgressBar.Value = 0; } TabControl1TabPageGlobalProgressBar.PerformStep(); }); NettoyerValeursEtSousClés(recherchesvaleursetsoukeys[j]);
+                    MiseAJourFenêtre(delegate { if(TabControl1TabPageGlobalProgressBar.Value == 100) { TabControl1TabPageGlobalProgressBar.Value = 0; } TabControl1TabPageGlobalProgressBar.PerformStep(); }); NettoyerValeursEtSousClés(recherchesvaleursetsousclés[j]);
                 }
                 // Scan Value
                 string[] recherchesvaleurs = ini.GetValues(lacibleduplugin, "Value");

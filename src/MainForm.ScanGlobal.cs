@@ -615,18 +615,18 @@ namespace MultiCleaner
 		public void ScannerFichiersEtSousDossiersGlobal(string chemin){
 			try
 			{	
-				string[] f = Directory.GetFiles(chemin);
-				for(int h=0; h < f.Length; h++){
+				string[] fichiers = Directory.GetFiles(chemin);
+				for(int i=0; i < fichiers.Length; i++){
 					// arrayglobal is shared by every plugin in one scan. A path found by two
 					// plugins is counted and sized only once, under the plugin that reaches it
 					// first.
-					if(!arrayglobal.Contains(f[h])){
+					if(!arrayglobal.Contains(fichiers[i])){
 						
 						nombreitems = nombreitems + 1;
 						nombreitemstotal = nombreitemstotal + 1;
-						tailleplugin = tailleplugin + TailleUnFichier(f[h]);
+						tailleplugin = tailleplugin + TailleUnFichier(fichiers[i]);
 						
-						arrayglobal.Add(f[h]);
+						arrayglobal.Add(fichiers[i]);
 					}
 				}
 			}
@@ -635,19 +635,19 @@ namespace MultiCleaner
 			// cannot be read still has its subfolders scanned.
 			try
 			{	
-				string[] s3 = Directory.GetDirectories(chemin);
-				for(int s=0; s < s3.Length; s++){
+				string[] dossiers = Directory.GetDirectories(chemin);
+				for(int i=0; i < dossiers.Length; i++){
 					// Folders add to the item counts but not to the size. Only files add bytes.
-					if(!arrayglobal.Contains(s3[s])){
+					if(!arrayglobal.Contains(dossiers[i])){
 						
 						nombreitems = nombreitems + 1;
 						nombreitemstotal = nombreitemstotal + 1;
-						arrayglobal.Add(s3[s]);
+						arrayglobal.Add(dossiers[i]);
 					}
 				}
 				// All subfolders at this level are recorded before any of them is entered.
-				for(int s4=0; s4 < s3.Length; s4++){
-					ScannerFichiersEtSousDossiersGlobal(s3[s4]);
+				for(int i=0; i < dossiers.Length; i++){
+					ScannerFichiersEtSousDossiersGlobal(dossiers[i]);
 				}
 			}
             catch { }
@@ -710,15 +710,15 @@ namespace MultiCleaner
 		public void ScannerFichiersParNomOuExtensionGlobal(string chemin, string nomouextension){
 
 				try{
-					string[] f = Directory.GetFiles(chemin, nomouextension);
-					for(int h=0; h < f.Length; h++){
-						if(!arrayglobal.Contains(f[h]) && !ExtensionPlusLongue(f[h], nomouextension)){
+					string[] fichiers = Directory.GetFiles(chemin, nomouextension);
+					for(int i=0; i < fichiers.Length; i++){
+						if(!arrayglobal.Contains(fichiers[i]) && !ExtensionPlusLongue(fichiers[i], nomouextension)){
 							
 							nombreitems = nombreitems + 1;
 							nombreitemstotal = nombreitemstotal + 1;
-							tailleplugin = tailleplugin + TailleUnFichier(f[h]);
+							tailleplugin = tailleplugin + TailleUnFichier(fichiers[i]);
 							
-							arrayglobal.Add(f[h]);
+							arrayglobal.Add(fichiers[i]);
 						}
 					}
 				}
@@ -727,9 +727,9 @@ namespace MultiCleaner
 				// The name or extension pattern is applied again in each subfolder, so matches are
 				// found at any depth. Subfolders themselves are never counted here.
 				try{
-					string[] s2 = Directory.GetDirectories(chemin);
-					for(int s4=0; s4 < s2.Length; s4++){
-						ScannerFichiersParNomOuExtensionGlobal(s2[s4], nomouextension);
+					string[] dossiers = Directory.GetDirectories(chemin);
+					for(int i=0; i < dossiers.Length; i++){
+						ScannerFichiersParNomOuExtensionGlobal(dossiers[i], nomouextension);
 					}
 				}
                 catch { }
