@@ -476,20 +476,20 @@ namespace MultiCleaner
 			  }
 			Panel6LabelNombre.Text = Panel6ListView.Items.Count.ToString();
 
-			string[] SousSectionsData2 = Ini.GetValues(NomFicExt, "FilesByType");
-			if (SousSectionsData2.Length != 0)
+			string[] SousSectionsParType = Ini.GetValues(NomFicExt, "FilesByType");
+			if (SousSectionsParType.Length != 0)
 			  {
-				for (int j=0; j<=SousSectionsData2.Length-1; j++)
+				for (int j=0; j<=SousSectionsParType.Length-1; j++)
 				  {
 				    // An entry is folder, separator, file name or pattern. Both parts must be
 				    // non-blank, as the Add button requires.
-				    if (SousSectionsData2[j].IndexOf("|\\MultiCleanerSeparator/|", 0) != -1)
+				    if (SousSectionsParType[j].IndexOf("|\\MultiCleanerSeparator/|", 0) != -1)
 					  {
-					    int IndexTrouvé = SousSectionsData2[j].IndexOf("|\\MultiCleanerSeparator/|", 0);
-					    string Rep = SousSectionsData2[j].Substring(0, IndexTrouvé);
+					    int IndexTrouvé = SousSectionsParType[j].IndexOf("|\\MultiCleanerSeparator/|", 0);
+					    string Rep = SousSectionsParType[j].Substring(0, IndexTrouvé);
 					    if (Rep.TrimStart(null).Length != 0)
 						  {
-						    string Fic = SousSectionsData2[j].Substring(IndexTrouvé + 25, SousSectionsData2[j].Length - (IndexTrouvé + 25));
+						    string Fic = SousSectionsParType[j].Substring(IndexTrouvé + 25, SousSectionsParType[j].Length - (IndexTrouvé + 25));
 						    if (Fic.TrimStart(null).Length != 0)
 							  {
 						        if (!Panel2CheckBox4.Checked)

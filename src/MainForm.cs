@@ -265,12 +265,12 @@ namespace MultiCleaner
 				RegistryKey registrylocalmachine = Registry.LocalMachine;
 				RegistryKey registryrun = registrylocalmachine.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run", false);
 				
-				string[] valuenames1 = registryrun.GetValueNames();
-				foreach(string valuename1 in valuenames1)
+				string[] valuenames = registryrun.GetValueNames();
+				foreach(string valuename in valuenames)
 				{
 					// The name comparison is ordinal and case-sensitive, while registry value
 					// names are not, so a value differing only in case is not counted.
-					if(valuename1 == "MultiCleaner")
+					if(valuename == "MultiCleaner")
 					{
 						this.TabControl1TabPageOptionsGénéralCheckBox1.Checked = true;
 						break;
